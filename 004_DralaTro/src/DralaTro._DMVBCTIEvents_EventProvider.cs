@@ -4922,10 +4922,43 @@ namespace DralaTro
 			m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
+		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point.
+		/// </summary>
+		~_DMVBCTIEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (global::DralaTro._DMVBCTIEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
 			// Runs the finalization cleanup now instead of waiting for the garbage collector.
-			Finalize();
+			Cleanup();
 			// The cleanup has already run, so the finalizer is suppressed to keep it from running
 			// a second time.
 			GC.SuppressFinalize(this);

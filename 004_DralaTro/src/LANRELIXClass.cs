@@ -1547,5 +1547,345 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(158)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int FAGI_SetCallHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ICallBack valrivik_Callback);
+        
+        [System.Runtime.InteropServices.DispId(-501)]
+        public virtual extern uint BackColor
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(-513)]
+        public virtual extern uint ForeColor
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(300)]
+        public virtual extern string CTI_HostName
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(301)]
+        public virtual extern int CTI_Port
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(302)]
+        public virtual extern string CTI_DebugFile
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(303)]
+        public virtual extern int CTI_DebugLevel
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(304)]
+        public virtual extern string CTI_UserLogFile
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(305)]
+        public virtual extern int CTI_UserLogLevel
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(306)]
+        public virtual extern int CTI_ThreadType
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(307)]
+        public virtual extern int CTI_Timeout
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(308)]
+        public virtual extern int CTI_DisableNewextenEvent
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(320)]
+        public virtual extern string FAGI_IP
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(321)]
+        public virtual extern int FAGI_Port
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(322)]
+        public virtual extern string FAGI_DebugFile
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(323)]
+        public virtual extern int FAGI_DebugLevel
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(324)]
+        public virtual extern int FAGI_ThreadType
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(325)]
+        public virtual extern int FAGI_Timeout
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(327)]
+        public virtual extern string FAX_HostName
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(328)]
+        public virtual extern int FAX_Port
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(329)]
+        public virtual extern int FAX_Fine
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(330)]
+        public virtual extern int FAX_MaxDials
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(331)]
+        public virtual extern int FAX_MaxTries
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(332)]
+        public virtual extern int FAX_KillTime
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(333)]
+        public virtual extern string FAX_FaxEmail
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(360)]
+        public virtual extern int FAX_TimeOut
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(361)]
+        public virtual extern string FAX_DebugFile
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(362)]
+        public virtual extern int FAX_DebugLevel
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(363)]
+        public virtual extern int FAX_SendMail
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(364)]
+        public virtual extern int DB_Port
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(365)]
+        public virtual extern string DB_IP
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern event _DMVBCTIEvents_OnOriginateFailureEventHandler OnOriginateFailure;
+        public virtual extern event _DMVBCTIEvents_OnQueueCallerAbandonEventHandler OnQueueCallerAbandon;
+        public virtual extern event _DMVBCTIEvents_OnFAXMsgEventHandler OnFAXMsg;
+        public virtual extern event _DMVBCTIEvents_OnHintEventHandler OnHint;
+        public virtual extern event _DMVBCTIEvents_OnHintCompleteEventHandler OnHintComplete;
+        public virtual extern event _DMVBCTIEvents_OnNewcalleridEventHandler OnNewcallerid;
+        public virtual extern event _DMVBCTIEvents_OnNewchannelEventHandler OnNewchannel;
+        public virtual extern event _DMVBCTIEvents_OnNewextenEventHandler OnNewexten;
+        public virtual extern event _DMVBCTIEvents_OnNewstateEventHandler OnNewstate;
+        public virtual extern event _DMVBCTIEvents_OnParkedCallEventHandler OnParkedCall;
+        public virtual extern event _DMVBCTIEvents_OnParkedCallsCompleteEventHandler OnParkedCallsComplete;
+        public virtual extern event _DMVBCTIEvents_OnParkedCallGiveUpEventHandler OnParkedCallGiveUp;
+        public virtual extern event _DMVBCTIEvents_OnParkedCallTimeOutEventHandler OnParkedCallTimeOut;
+        public virtual extern event _DMVBCTIEvents_OnPeerEntryEventHandler OnPeerEntry;
+        public virtual extern event _DMVBCTIEvents_OnPeerlistCompleteEventHandler OnPeerlistComplete;
+        public virtual extern event _DMVBCTIEvents_OnPeerStatusEventHandler OnPeerStatus;
+        public virtual extern event _DMVBCTIEvents_OnQueueEntryEventHandler OnQueueEntry;
+        public virtual extern event _DMVBCTIEvents_OnQueueMemberEventHandler OnQueueMember;
+        public virtual extern event _DMVBCTIEvents_OnQueueMemberAddedEventHandler OnQueueMemberAdded;
+        public virtual extern event _DMVBCTIEvents_OnQueueMemberPausedEventHandler OnQueueMemberPaused;
+        public virtual extern event _DMVBCTIEvents_OnQueueMemberRemovedEventHandler OnQueueMemberRemoved;
+        public virtual extern event _DMVBCTIEvents_OnQueueMemberStatusEventHandler OnQueueMemberStatus;
+        public virtual extern event _DMVBCTIEvents_OnQueueParamsEventHandler OnQueueParams;
+        public virtual extern event _DMVBCTIEvents_OnQueueStatusCompleteEventHandler OnQueueStatusComplete;
+        public virtual extern event _DMVBCTIEvents_OnRegistryEventHandler OnRegistry;
+        public virtual extern event _DMVBCTIEvents_OnReloadEventHandler OnReload;
+        public virtual extern event _DMVBCTIEvents_OnRenameEventHandler OnRename;
+        public virtual extern event _DMVBCTIEvents_OnShutdownEventHandler OnShutdown;
+        public virtual extern event _DMVBCTIEvents_OnShowChannelsCompleteEventHandler OnShowChannelsComplete;
+        public virtual extern event _DMVBCTIEvents_OnUnholdEventHandler OnUnhold;
+        public virtual extern event _DMVBCTIEvents_OnUnParkedCallEventHandler OnUnParkedCall;
+        public virtual extern event _DMVBCTIEvents_OnUserEventEventHandler OnUserEvent;
+        public virtual extern event _DMVBCTIEvents_OnZapShowChannelsEventHandler OnZapShowChannels;
+        public virtual extern event _DMVBCTIEvents_OnZapShowChannelsCompleteEventHandler OnZapShowChannelsComplete;
+        public virtual extern event _DMVBCTIEvents_OnOtherEventHandler OnOther;
+        public virtual extern event _DMVBCTIEvents_OnOriginateSuccessEventHandler OnOriginateSuccess;
+        public virtual extern event _DMVBCTIEvents_OnShowChannelEventHandler OnShowChannel;
+        public virtual extern event _DMVBCTIEvents_OnFAGINewCallEventHandler OnFAGINewCall;
+        public virtual extern event _DMVBCTIEvents_OnAgentCalledEventHandler OnAgentCalled;
+        public virtual extern event _DMVBCTIEvents_OnDialEventHandler OnDial;
+        public virtual extern event _DMVBCTIEvents_OnHangupEventHandler OnHangup;
+        public virtual extern event _DMVBCTIEvents_OnLinkEventHandler OnLink;
+        public virtual extern event _DMVBCTIEvents_OnUnlinkEventHandler OnUnlink;
+        public virtual extern event _DMVBCTIEvents_OnStatusEventHandler OnStatus;
+        public virtual extern event _DMVBCTIEvents_OnStatusCompleteEventHandler OnStatusComplete;
+        public virtual extern event _DMVBCTIEvents_OnAgentsEventHandler OnAgents;
+        public virtual extern event _DMVBCTIEvents_OnAgentcallbackloginEventHandler OnAgentcallbacklogin;
+        public virtual extern event _DMVBCTIEvents_OnAgentcallbacklogoffEventHandler OnAgentcallbacklogoff;
+        public virtual extern event _DMVBCTIEvents_OnAgentCompleteEventHandler OnAgentComplete;
+        public virtual extern event _DMVBCTIEvents_OnAgentConnectEventHandler OnAgentConnect;
+        public virtual extern event _DMVBCTIEvents_OnAgentDumpEventHandler OnAgentDump;
+        public virtual extern event _DMVBCTIEvents_OnAgentloginEventHandler OnAgentlogin;
+        public virtual extern event _DMVBCTIEvents_OnAgentlogoffEventHandler OnAgentlogoff;
+        public virtual extern event _DMVBCTIEvents_OnAlarmEventHandler OnAlarm;
+        public virtual extern event _DMVBCTIEvents_OnAlarmClearEventHandler OnAlarmClear;
+        public virtual extern event _DMVBCTIEvents_OnCdrEventHandler OnCdr;
+        public virtual extern event _DMVBCTIEvents_OnDBGetResponseEventHandler OnDBGetResponse;
+        public virtual extern event _DMVBCTIEvents_OnDNDStateEventHandler OnDNDState;
+        public virtual extern event _DMVBCTIEvents_OnDTMFEventHandler OnDTMF;
+        public virtual extern event _DMVBCTIEvents_OnExtensionStatusEventHandler OnExtensionStatus;
+        public virtual extern event _DMVBCTIEvents_OnHoldEventHandler OnHold;
+        public virtual extern event _DMVBCTIEvents_OnJoinEventHandler OnJoin;
+        public virtual extern event _DMVBCTIEvents_OnLeaveEventHandler OnLeave;
+        public virtual extern event _DMVBCTIEvents_OnMeetmeJoinEventHandler OnMeetmeJoin;
+        public virtual extern event _DMVBCTIEvents_OnMeetmeLeaveEventHandler OnMeetmeLeave;
+        public virtual extern event _DMVBCTIEvents_OnMeetmeStopTalkingEventHandler OnMeetmeStopTalking;
+        public virtual extern event _DMVBCTIEvents_OnMeetmeTalkingEventHandler OnMeetmeTalking;
+        public virtual extern event _DMVBCTIEvents_OnMessageWaitingEventHandler OnMessageWaiting;
+        public virtual extern event _DMVBCTIEvents_OnMusicOnHoldEventHandler OnMusicOnHold;
     }
 }

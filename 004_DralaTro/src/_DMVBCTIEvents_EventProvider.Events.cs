@@ -1,0 +1,75 @@
+namespace DralaTro
+{
+	internal sealed partial class _DMVBCTIEvents_EventProvider
+	{
+		event _DMVBCTIEvents_OnOriginateFailureEventHandler _DMVBCTIEvents_Event.OnOriginateFailure { add { add_OnOriginateFailure(value); } remove { remove_OnOriginateFailure(value); } }
+		event _DMVBCTIEvents_OnQueueCallerAbandonEventHandler _DMVBCTIEvents_Event.OnQueueCallerAbandon { add { add_OnQueueCallerAbandon(value); } remove { remove_OnQueueCallerAbandon(value); } }
+		event _DMVBCTIEvents_OnFAXMsgEventHandler _DMVBCTIEvents_Event.OnFAXMsg { add { add_OnFAXMsg(value); } remove { remove_OnFAXMsg(value); } }
+		event _DMVBCTIEvents_OnHintEventHandler _DMVBCTIEvents_Event.OnHint { add { add_OnHint(value); } remove { remove_OnHint(value); } }
+		event _DMVBCTIEvents_OnHintCompleteEventHandler _DMVBCTIEvents_Event.OnHintComplete { add { add_OnHintComplete(value); } remove { remove_OnHintComplete(value); } }
+		event _DMVBCTIEvents_OnNewcalleridEventHandler _DMVBCTIEvents_Event.OnNewcallerid { add { add_OnNewcallerid(value); } remove { remove_OnNewcallerid(value); } }
+		event _DMVBCTIEvents_OnNewchannelEventHandler _DMVBCTIEvents_Event.OnNewchannel { add { add_OnNewchannel(value); } remove { remove_OnNewchannel(value); } }
+		event _DMVBCTIEvents_OnNewextenEventHandler _DMVBCTIEvents_Event.OnNewexten { add { add_OnNewexten(value); } remove { remove_OnNewexten(value); } }
+		event _DMVBCTIEvents_OnNewstateEventHandler _DMVBCTIEvents_Event.OnNewstate { add { add_OnNewstate(value); } remove { remove_OnNewstate(value); } }
+		event _DMVBCTIEvents_OnParkedCallEventHandler _DMVBCTIEvents_Event.OnParkedCall { add { add_OnParkedCall(value); } remove { remove_OnParkedCall(value); } }
+		event _DMVBCTIEvents_OnParkedCallsCompleteEventHandler _DMVBCTIEvents_Event.OnParkedCallsComplete { add { add_OnParkedCallsComplete(value); } remove { remove_OnParkedCallsComplete(value); } }
+		event _DMVBCTIEvents_OnParkedCallGiveUpEventHandler _DMVBCTIEvents_Event.OnParkedCallGiveUp { add { add_OnParkedCallGiveUp(value); } remove { remove_OnParkedCallGiveUp(value); } }
+		event _DMVBCTIEvents_OnParkedCallTimeOutEventHandler _DMVBCTIEvents_Event.OnParkedCallTimeOut { add { add_OnParkedCallTimeOut(value); } remove { remove_OnParkedCallTimeOut(value); } }
+		event _DMVBCTIEvents_OnPeerEntryEventHandler _DMVBCTIEvents_Event.OnPeerEntry { add { add_OnPeerEntry(value); } remove { remove_OnPeerEntry(value); } }
+		event _DMVBCTIEvents_OnPeerlistCompleteEventHandler _DMVBCTIEvents_Event.OnPeerlistComplete { add { add_OnPeerlistComplete(value); } remove { remove_OnPeerlistComplete(value); } }
+		event _DMVBCTIEvents_OnPeerStatusEventHandler _DMVBCTIEvents_Event.OnPeerStatus { add { add_OnPeerStatus(value); } remove { remove_OnPeerStatus(value); } }
+		event _DMVBCTIEvents_OnQueueEntryEventHandler _DMVBCTIEvents_Event.OnQueueEntry { add { add_OnQueueEntry(value); } remove { remove_OnQueueEntry(value); } }
+		event _DMVBCTIEvents_OnQueueMemberEventHandler _DMVBCTIEvents_Event.OnQueueMember { add { add_OnQueueMember(value); } remove { remove_OnQueueMember(value); } }
+		event _DMVBCTIEvents_OnQueueMemberAddedEventHandler _DMVBCTIEvents_Event.OnQueueMemberAdded { add { add_OnQueueMemberAdded(value); } remove { remove_OnQueueMemberAdded(value); } }
+		event _DMVBCTIEvents_OnQueueMemberPausedEventHandler _DMVBCTIEvents_Event.OnQueueMemberPaused { add { add_OnQueueMemberPaused(value); } remove { remove_OnQueueMemberPaused(value); } }
+		event _DMVBCTIEvents_OnQueueMemberRemovedEventHandler _DMVBCTIEvents_Event.OnQueueMemberRemoved { add { add_OnQueueMemberRemoved(value); } remove { remove_OnQueueMemberRemoved(value); } }
+		event _DMVBCTIEvents_OnQueueMemberStatusEventHandler _DMVBCTIEvents_Event.OnQueueMemberStatus { add { add_OnQueueMemberStatus(value); } remove { remove_OnQueueMemberStatus(value); } }
+		event _DMVBCTIEvents_OnQueueParamsEventHandler _DMVBCTIEvents_Event.OnQueueParams { add { add_OnQueueParams(value); } remove { remove_OnQueueParams(value); } }
+		event _DMVBCTIEvents_OnQueueStatusCompleteEventHandler _DMVBCTIEvents_Event.OnQueueStatusComplete { add { add_OnQueueStatusComplete(value); } remove { remove_OnQueueStatusComplete(value); } }
+		event _DMVBCTIEvents_OnRegistryEventHandler _DMVBCTIEvents_Event.OnRegistry { add { add_OnRegistry(value); } remove { remove_OnRegistry(value); } }
+		event _DMVBCTIEvents_OnReloadEventHandler _DMVBCTIEvents_Event.OnReload { add { add_OnReload(value); } remove { remove_OnReload(value); } }
+		event _DMVBCTIEvents_OnRenameEventHandler _DMVBCTIEvents_Event.OnRename { add { add_OnRename(value); } remove { remove_OnRename(value); } }
+		event _DMVBCTIEvents_OnShutdownEventHandler _DMVBCTIEvents_Event.OnShutdown { add { add_OnShutdown(value); } remove { remove_OnShutdown(value); } }
+		event _DMVBCTIEvents_OnShowChannelsCompleteEventHandler _DMVBCTIEvents_Event.OnShowChannelsComplete { add { add_OnShowChannelsComplete(value); } remove { remove_OnShowChannelsComplete(value); } }
+		event _DMVBCTIEvents_OnUnholdEventHandler _DMVBCTIEvents_Event.OnUnhold { add { add_OnUnhold(value); } remove { remove_OnUnhold(value); } }
+		event _DMVBCTIEvents_OnUnParkedCallEventHandler _DMVBCTIEvents_Event.OnUnParkedCall { add { add_OnUnParkedCall(value); } remove { remove_OnUnParkedCall(value); } }
+		event _DMVBCTIEvents_OnUserEventEventHandler _DMVBCTIEvents_Event.OnUserEvent { add { add_OnUserEvent(value); } remove { remove_OnUserEvent(value); } }
+		event _DMVBCTIEvents_OnZapShowChannelsEventHandler _DMVBCTIEvents_Event.OnZapShowChannels { add { add_OnZapShowChannels(value); } remove { remove_OnZapShowChannels(value); } }
+		event _DMVBCTIEvents_OnZapShowChannelsCompleteEventHandler _DMVBCTIEvents_Event.OnZapShowChannelsComplete { add { add_OnZapShowChannelsComplete(value); } remove { remove_OnZapShowChannelsComplete(value); } }
+		event _DMVBCTIEvents_OnOtherEventHandler _DMVBCTIEvents_Event.OnOther { add { add_OnOther(value); } remove { remove_OnOther(value); } }
+		event _DMVBCTIEvents_OnOriginateSuccessEventHandler _DMVBCTIEvents_Event.OnOriginateSuccess { add { add_OnOriginateSuccess(value); } remove { remove_OnOriginateSuccess(value); } }
+		event _DMVBCTIEvents_OnShowChannelEventHandler _DMVBCTIEvents_Event.OnShowChannel { add { add_OnShowChannel(value); } remove { remove_OnShowChannel(value); } }
+		event _DMVBCTIEvents_OnFAGINewCallEventHandler _DMVBCTIEvents_Event.OnFAGINewCall { add { add_OnFAGINewCall(value); } remove { remove_OnFAGINewCall(value); } }
+		event _DMVBCTIEvents_OnAgentCalledEventHandler _DMVBCTIEvents_Event.OnAgentCalled { add { add_OnAgentCalled(value); } remove { remove_OnAgentCalled(value); } }
+		event _DMVBCTIEvents_OnDialEventHandler _DMVBCTIEvents_Event.OnDial { add { add_OnDial(value); } remove { remove_OnDial(value); } }
+		event _DMVBCTIEvents_OnHangupEventHandler _DMVBCTIEvents_Event.OnHangup { add { add_OnHangup(value); } remove { remove_OnHangup(value); } }
+		event _DMVBCTIEvents_OnLinkEventHandler _DMVBCTIEvents_Event.OnLink { add { add_OnLink(value); } remove { remove_OnLink(value); } }
+		event _DMVBCTIEvents_OnUnlinkEventHandler _DMVBCTIEvents_Event.OnUnlink { add { add_OnUnlink(value); } remove { remove_OnUnlink(value); } }
+		event _DMVBCTIEvents_OnStatusEventHandler _DMVBCTIEvents_Event.OnStatus { add { add_OnStatus(value); } remove { remove_OnStatus(value); } }
+		event _DMVBCTIEvents_OnStatusCompleteEventHandler _DMVBCTIEvents_Event.OnStatusComplete { add { add_OnStatusComplete(value); } remove { remove_OnStatusComplete(value); } }
+		event _DMVBCTIEvents_OnAgentsEventHandler _DMVBCTIEvents_Event.OnAgents { add { add_OnAgents(value); } remove { remove_OnAgents(value); } }
+		event _DMVBCTIEvents_OnAgentcallbackloginEventHandler _DMVBCTIEvents_Event.OnAgentcallbacklogin { add { add_OnAgentcallbacklogin(value); } remove { remove_OnAgentcallbacklogin(value); } }
+		event _DMVBCTIEvents_OnAgentcallbacklogoffEventHandler _DMVBCTIEvents_Event.OnAgentcallbacklogoff { add { add_OnAgentcallbacklogoff(value); } remove { remove_OnAgentcallbacklogoff(value); } }
+		event _DMVBCTIEvents_OnAgentCompleteEventHandler _DMVBCTIEvents_Event.OnAgentComplete { add { add_OnAgentComplete(value); } remove { remove_OnAgentComplete(value); } }
+		event _DMVBCTIEvents_OnAgentConnectEventHandler _DMVBCTIEvents_Event.OnAgentConnect { add { add_OnAgentConnect(value); } remove { remove_OnAgentConnect(value); } }
+		event _DMVBCTIEvents_OnAgentDumpEventHandler _DMVBCTIEvents_Event.OnAgentDump { add { add_OnAgentDump(value); } remove { remove_OnAgentDump(value); } }
+		event _DMVBCTIEvents_OnAgentloginEventHandler _DMVBCTIEvents_Event.OnAgentlogin { add { add_OnAgentlogin(value); } remove { remove_OnAgentlogin(value); } }
+		event _DMVBCTIEvents_OnAgentlogoffEventHandler _DMVBCTIEvents_Event.OnAgentlogoff { add { add_OnAgentlogoff(value); } remove { remove_OnAgentlogoff(value); } }
+		event _DMVBCTIEvents_OnAlarmEventHandler _DMVBCTIEvents_Event.OnAlarm { add { add_OnAlarm(value); } remove { remove_OnAlarm(value); } }
+		event _DMVBCTIEvents_OnAlarmClearEventHandler _DMVBCTIEvents_Event.OnAlarmClear { add { add_OnAlarmClear(value); } remove { remove_OnAlarmClear(value); } }
+		event _DMVBCTIEvents_OnCdrEventHandler _DMVBCTIEvents_Event.OnCdr { add { add_OnCdr(value); } remove { remove_OnCdr(value); } }
+		event _DMVBCTIEvents_OnDBGetResponseEventHandler _DMVBCTIEvents_Event.OnDBGetResponse { add { add_OnDBGetResponse(value); } remove { remove_OnDBGetResponse(value); } }
+		event _DMVBCTIEvents_OnDNDStateEventHandler _DMVBCTIEvents_Event.OnDNDState { add { add_OnDNDState(value); } remove { remove_OnDNDState(value); } }
+		event _DMVBCTIEvents_OnDTMFEventHandler _DMVBCTIEvents_Event.OnDTMF { add { add_OnDTMF(value); } remove { remove_OnDTMF(value); } }
+		event _DMVBCTIEvents_OnExtensionStatusEventHandler _DMVBCTIEvents_Event.OnExtensionStatus { add { add_OnExtensionStatus(value); } remove { remove_OnExtensionStatus(value); } }
+		event _DMVBCTIEvents_OnHoldEventHandler _DMVBCTIEvents_Event.OnHold { add { add_OnHold(value); } remove { remove_OnHold(value); } }
+		event _DMVBCTIEvents_OnJoinEventHandler _DMVBCTIEvents_Event.OnJoin { add { add_OnJoin(value); } remove { remove_OnJoin(value); } }
+		event _DMVBCTIEvents_OnLeaveEventHandler _DMVBCTIEvents_Event.OnLeave { add { add_OnLeave(value); } remove { remove_OnLeave(value); } }
+		event _DMVBCTIEvents_OnMeetmeJoinEventHandler _DMVBCTIEvents_Event.OnMeetmeJoin { add { add_OnMeetmeJoin(value); } remove { remove_OnMeetmeJoin(value); } }
+		event _DMVBCTIEvents_OnMeetmeLeaveEventHandler _DMVBCTIEvents_Event.OnMeetmeLeave { add { add_OnMeetmeLeave(value); } remove { remove_OnMeetmeLeave(value); } }
+		event _DMVBCTIEvents_OnMeetmeStopTalkingEventHandler _DMVBCTIEvents_Event.OnMeetmeStopTalking { add { add_OnMeetmeStopTalking(value); } remove { remove_OnMeetmeStopTalking(value); } }
+		event _DMVBCTIEvents_OnMeetmeTalkingEventHandler _DMVBCTIEvents_Event.OnMeetmeTalking { add { add_OnMeetmeTalking(value); } remove { remove_OnMeetmeTalking(value); } }
+		event _DMVBCTIEvents_OnMessageWaitingEventHandler _DMVBCTIEvents_Event.OnMessageWaiting { add { add_OnMessageWaiting(value); } remove { remove_OnMessageWaiting(value); } }
+		event _DMVBCTIEvents_OnMusicOnHoldEventHandler _DMVBCTIEvents_Event.OnMusicOnHold { add { add_OnMusicOnHold(value); } remove { remove_OnMusicOnHold(value); } }
+	}
+}
