@@ -9,7 +9,7 @@ namespace AxDralaTro
     /// event below forwards to ocx with no logic of its own beyond the null check.
     /// </summary>
     [System.Windows.Forms.AxHost.ClsidAttribute(@"{644d28ad-5e90-4d54-ade1-21ef5e5f5674}"), DesignTimeVisibleAttribute(true)]
-    public class AxLANRELIX : System.Windows.Forms.AxHost
+    public class AxLANRELIX : System.Windows.Forms.AxHost, System.ComponentModel.ISupportInitialize
     {
         /// <summary>
         /// Typed view of the hosted object. It stays null until AttachInterfaces succeeds, and
@@ -4426,6 +4426,24 @@ namespace AxDralaTro
             }
             catch (System.Exception)
             {
+            }
+        }
+
+        // Mono never creates the native control: when GetOcx fails the in-process replacement is
+        // attached and the multicaster advised on its connection point (no ConnectionPointCookie).
+        void System.ComponentModel.ISupportInitialize.EndInit()
+        {
+            base.EndInit();
+            AttachInterfaces();
+            if ((this.ocx == null))
+            {
+                int cookie;
+                System.Runtime.InteropServices.ComTypes.IConnectionPoint cp;
+                System.Guid iid = typeof(DralaTro._DMVBCTIEvents).GUID;
+                this.ocx = Stubs.CtiControl.Create();
+                this.eventMulticaster = new AxLANRELIXEventMulticaster(this);
+                ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)this.ocx).FindConnectionPoint(ref iid, out cp);
+                cp.Advise(this.eventMulticaster, out cookie);
             }
         }
         

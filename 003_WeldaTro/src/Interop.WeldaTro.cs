@@ -525,7 +525,7 @@ namespace WeldaTro
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

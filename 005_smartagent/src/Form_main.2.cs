@@ -882,7 +882,7 @@ namespace smartagent
         /// are then used. The timeout is in milliseconds, and Windows applies its own minimum
         /// display time.
         /// </summary>
-        private void balloon_info(string str_msg, string str_title)
+        private void balloon_info(string str_msg, string str_title = null)
         {
             this.notifyIcon1.BalloonTipText = str_msg;
 
@@ -896,7 +896,7 @@ namespace smartagent
             this.notifyIcon1.ShowBalloonTip(5);
         }
 
-        private void balloon_warning(string str_msg, string str_title)
+        private void balloon_warning(string str_msg, string str_title = null)
         {
             this.notifyIcon1.BalloonTipText = str_msg;
 

@@ -1,4 +1,3 @@
-using MvbPlatform;
 using smartagent.Properties;
 using System;
 using System.Collections.Generic;

@@ -43,7 +43,6 @@ namespace smartagent
                 // Must run before any window is created, so it stays ahead of constructing
                 // Form_main.
                 Application.SetCompatibleTextRenderingDefault(false);
-                utils.initConfigFile();
                 Form_main mainForm=new Form_main();
                 utils.setMainForm(mainForm);
                 Application.Run((mainForm));

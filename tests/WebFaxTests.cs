@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+namespace smartagent.Tests
+{
+    /// <summary>
+    /// The platform's web services and fax server (stand-ins) through Form_main's and utils' own
+    /// code, with the settings the program loads.
+    /// </summary>
+    public class WebFaxTests
+    {
+        [Fact]
+        public void ReceivedSmsIsListedForTheAgent()
+        {
+            Ui.Run(() =>
+            {
+                using (Env env = new Env())
+                {
+                    utils.cfg_refresh("all");
+                    utils.basecfg.isadmin = false;
+                    env.Server.ReceiveSms("13900001111", "您好", "1001");
+                    env.Server.ReceiveSms("13900002222", "别人的", "1002");
+                    Form_main f = new Form_main();
+                    Ui.Call(f, "do_smsr_refresh");
+                    ListView lv = Ui.Field<ListView>(f, "listView_sms");
+                    Assert.Equal(1, lv.Items.Count);
+                    Assert.Equal("13900001111", lv.Items[0].SubItems[2].Text);
+                    Assert.Equal("您好", lv.Items[0].SubItems[3].Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void WrongWebkeyIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                using (Env env = new Env(new System.Collections.Generic.Dictionary<string, string> { { "webapiwebkey", "other" } }))
+                {
+                    utils.cfg_refresh("all");
+                    Assert.Null(utils.get_ctixml(utils.get_webctibaseurl("getdevices.php")));
+                    Assert.Contains(Ui.Messages, m => m.StartsWith("调用webcti接口失败:") && m.Contains("403"));
+                }
+            });
+        }
+
+        [Fact]
+        public void ExtensionBoardShowsTheRingingCall()
+        {
+            Ui.Run(() =>
+            {
+                using (Env env = new Env())
+                {
+                    utils.cfg_refresh("all");
+                    env.Server.Pbx.IncomingCall("13900001111", "", "8002", "", "");
+                    Form_main f = new Form_main();
+                    UC_Extens board = Ui.Field<UC_Extens>(f, "uC_Extens_main");
+                    board.init();
+                    Assert.Equal(4, board.allDeviceLists.Count);
+                    UC_Extension tile = board.allDeviceLists["8002"];
+                    Assert.Equal(8, tile.intStatus);
+                    Assert.Equal("来", tile.direct);
+                    Assert.Equal("13900001111", tile.linkPhoneno);
+                    Assert.Equal(0, board.allDeviceLists["8001"].intStatus);
+                }
+            });
+        }
+
+        [Fact]
+        public void FaxLoginSendReceiveListAndFetch()
+        {
+            Ui.Run(() =>
+            {
+                using (Env env = new Env(new System.Collections.Generic.Dictionary<string, string> { { "fax_useit", "True" } }))
+                {
+                    utils.cfg_refresh("all");
+                    Form_main f = new Form_main();
+                    Assert.True((bool)Ui.Call(f, "do_fax_login", false));
+                    AxDralaTro.AxLANRELIX ax = Ui.Field<AxDralaTro.AxLANRELIX>(f, "axLANRELIX1");
+
+                    byte[] page = Encoding.ASCII.GetBytes("II*\0\x08\0\0\0\0\0\0\0\0\0");
+                    string file = Path.Combine(env.Dir, "out.tif");
+                    File.WriteAllBytes(file, page);
+                    Assert.Equal(0, ax.FAX_Send("88880000", file, 0));
+                    string received = env.Server.ReceiveFax("13900001111", "ACME", page);
+
+                    // the line sends the queued job within a couple of seconds
+                    ListView sent = Ui.Field<ListView>(f, "lv_faxs");
+                    Assert.True(Ui.WaitFor(() => { Ui.Call(f, "refresh_fax_list"); return sent.Items.Count == 1; }, 5000));
+                    Assert.Equal("88880000", sent.Items[0].SubItems[4].Text);
+                    ListView recv = Ui.Field<ListView>(f, "lv_faxr");
+                    Assert.Equal(1, recv.Items.Count);
+                    Assert.Equal("13900001111", recv.Items[0].SubItems[1].Text);
+                    Assert.Equal(received, recv.Items[0].SubItems[5].Text);
+
+                    string local = Path.Combine(env.Dir, "in.tif");
+                    Assert.Equal(0, ax.FAX_GetFile(received, local));
+                    Assert.Equal(page, File.ReadAllBytes(local));
+                    Assert.Equal(0, ax.FAX_DeleteFile(received));
+                    Assert.NotEqual(0, ax.FAX_DeleteFile(received));
+                }
+            });
+        }
+
+        [Fact]
+        public void WrongFaxPasswordIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                using (Env env = new Env(new System.Collections.Generic.Dictionary<string, string> { { "fax_pass", "wrong" } }))
+                {
+                    utils.cfg_refresh("all");
+                    Form_main f = new Form_main();
+                    Assert.False((bool)Ui.Call(f, "do_fax_login", false));
+                    Assert.Contains("登录传真服务失败，请检查用户名和密码是否与平台配置一致!", Ui.Messages);
+                }
+            });
+        }
+    }
+}
