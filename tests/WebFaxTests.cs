@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -27,8 +28,7 @@ namespace smartagent.Tests
                     Form_main f = new Form_main();
                     Ui.Call(f, "do_smsr_refresh");
                     ListView lv = Ui.Field<ListView>(f, "listView_sms");
-                    Assert.Equal(1, lv.Items.Count);
-                    Assert.Equal("13900001111", lv.Items[0].SubItems[2].Text);
+                    Assert.Equal("13900001111", Assert.Single(lv.Items.Cast<ListViewItem>()).SubItems[2].Text);
                     Assert.Equal("您好", lv.Items[0].SubItems[3].Text);
                 }
             });
@@ -60,7 +60,7 @@ namespace smartagent.Tests
                     Form_main f = new Form_main();
                     UC_Extens board = Ui.Field<UC_Extens>(f, "uC_Extens_main");
                     board.init();
-                    Assert.Equal(4, board.allDeviceLists.Count);
+                    Assert.Equal(env.Server.Pbx.Devices.Count, board.allDeviceLists.Count);
                     UC_Extension tile = board.allDeviceLists["8002"];
                     Assert.Equal(8, tile.intStatus);
                     Assert.Equal("来", tile.direct);
@@ -93,8 +93,7 @@ namespace smartagent.Tests
                     Assert.True(Ui.WaitFor(() => { Ui.Call(f, "refresh_fax_list"); return sent.Items.Count == 1; }, 5000));
                     Assert.Equal("88880000", sent.Items[0].SubItems[4].Text);
                     ListView recv = Ui.Field<ListView>(f, "lv_faxr");
-                    Assert.Equal(1, recv.Items.Count);
-                    Assert.Equal("13900001111", recv.Items[0].SubItems[1].Text);
+                    Assert.Equal("13900001111", Assert.Single(recv.Items.Cast<ListViewItem>()).SubItems[1].Text);
                     Assert.Equal(received, recv.Items[0].SubItems[5].Text);
 
                     string local = Path.Combine(env.Dir, "in.tif");

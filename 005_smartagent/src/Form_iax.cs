@@ -34,9 +34,28 @@ namespace smartagent
         {
             // The control holds the mouse capture from the press, so it is released first;
             // otherwise the system move loop would not take over the drag.
+            try
+            {
             ReleaseCapture();
             //移动窗体
             SendMessage(this.Handle, WM_SYSCOMMAND, 0xF012, 0);
+            }
+            catch (Exception) { do_move_bymouse(); }
+        }
+
+        /// <summary>
+        /// Where user32 is missing (Mono), the window follows the mouse until the button is released.
+        /// </summary>
+        private void do_move_bymouse()
+        {
+            Point start = Control.MousePosition;
+            Point loc = this.Location;
+            while (Control.MouseButtons == MouseButtons.Left)
+            {
+                this.Location = new Point(loc.X + Control.MousePosition.X - start.X, loc.Y + Control.MousePosition.Y - start.Y);
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         private void uC_Phone1_OnButtonClicked(object sender, UCSP.OnButtonClickedEventArgs e)
@@ -48,9 +67,13 @@ namespace smartagent
             }
             else if (e.buttonname.Equals("Move"))
             {
+                try
+                {
                 ReleaseCapture();
                 //移动窗体
                 SendMessage(this.Handle, WM_SYSCOMMAND, 0xF012, 0);
+                }
+                catch (Exception) { do_move_bymouse(); }
             }
         }
 

@@ -237,8 +237,8 @@ namespace smartagent
         }
 
         /// <summary>
-        /// The NewMessages count goes to the first argument and OldMessages to the third; the
-        /// middle argument is always 0.
+        /// The NewMessages count goes to the first and middle arguments and OldMessages to the
+        /// third.
         /// </summary>
         private void do_mailcount_init()
         {
@@ -250,7 +250,7 @@ namespace smartagent
             string ChannelExtenAll1 = this.axLANRELIX1.CTI_GetResResult(ret, "OldMessages");
 
             do_voicemail_refresh(
-            utils.convert_to_int(ChannelExtenAll), 0, utils.convert_to_int(ChannelExtenAll1)
+            utils.convert_to_int(ChannelExtenAll), utils.convert_to_int(ChannelExtenAll), utils.convert_to_int(ChannelExtenAll1)
             );
         }
 
@@ -521,16 +521,6 @@ namespace smartagent
                 {
                     cs[i].Dispose();
                 }
-            }
-
-            for (i = this.panel_park.Controls.Count - 1; i >= 0; i--)
-            {
-                this.panel_park.Controls[i].Dispose();
-            }
-
-            for (i = this.tabPage_talking.Controls.Count - 1; i >= 0; i--)
-            {
-                this.tabPage_talking.Controls[i].Dispose();
             }
 
             this.listView_meetme.Items.Clear();

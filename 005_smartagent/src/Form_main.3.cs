@@ -518,7 +518,7 @@ namespace smartagent
                 };
                 // The channel is stored as the first subitem's name so OnLeave can find this row
                 // with Items.Find.
-                item.SubItems[0].Name = e.valrivik_channel;
+                item.Name = item.SubItems[0].Name = e.valrivik_channel;
                 item.SubItems[0].Tag = e.valriVik_Uniqueid;
                 view.Items.Add(item);
             }

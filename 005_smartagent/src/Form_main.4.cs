@@ -30,7 +30,7 @@ namespace smartagent
             // Columns are position, caller ID and wait. The channel is also kept on the first
             // subitem's Name and Tag.
             ListViewItem lvi = new ListViewItem(new string[] { e.valriVik_Position, e.valriVik_Callerid, e.valriVik_Wait.ToString() });
-            lvi.SubItems[0].Name = e.valrivik_channel;
+            lvi.Name = lvi.SubItems[0].Name = e.valrivik_channel;
             lvi.SubItems[0].Tag = e.valrivik_channel;
             lv.Items.Add(lvi);
 

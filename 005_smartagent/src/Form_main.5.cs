@@ -875,7 +875,8 @@ namespace smartagent
                 f.ShowDialog();
                 this.TopMost = tmpui_topmiost;
 
-                if (utils.callref.str_val1.Length == 0) return;
+                // Cancel stops here; OK with an empty box reaches the message below.
+                if (f.DialogResult != DialogResult.OK) return;
 
                 destnumber = utils.callref.str_val1;
                 if (destnumber.Length == 0)

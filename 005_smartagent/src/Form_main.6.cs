@@ -298,7 +298,7 @@ namespace smartagent
 				// is sent as well.
 				foreach (string stq in utils.agent.queueno.Split(','))
 				{
-                    retstr = axLANRELIX1.CTI_QueuePause(stq, 1, utils.agent.queueno, do_get_actionid());
+                    retstr = axLANRELIX1.CTI_QueuePause(utils.agent.dialinterface, 1, stq, do_get_actionid());
                     if (axLANRELIX1.CTI_GetResSuccess(retstr) != 1)
 					{
 						return 1;
@@ -325,7 +325,7 @@ namespace smartagent
 				// queues unpaused.
 				foreach (string stq in utils.agent.queueno.Split(','))
 				{
-                    retstr = axLANRELIX1.CTI_QueuePause(stq, 0, utils.agent.queueno, do_get_actionid());
+                    retstr = axLANRELIX1.CTI_QueuePause(utils.agent.dialinterface, 0, stq, do_get_actionid());
                     if (axLANRELIX1.CTI_GetResSuccess(retstr) != 1)
 					{
 						return 1;
@@ -424,7 +424,7 @@ namespace smartagent
 				}
 				// Local agent state changes and is saved only after the bind succeeds; a failed
 				// bind leaves agentno and binduser as they were.
-				if (axLANRELIX1.CTI_GetResSuccess(axLANRELIX1.CTI_BindUser(utils.callref.str_val1,utils.agent.deviceno,do_get_actionid()))==1)
+				if (axLANRELIX1.CTI_GetResSuccess(axLANRELIX1.CTI_BindUser(agentno,utils.agent.deviceno,do_get_actionid()))==1)
 				{
 					utils.agent.binduser = agentno;
 					utils.agent.agentno =agentno;

@@ -938,12 +938,11 @@ namespace smartagent
         private void timer_list_Tick(object sender, EventArgs e)
         {
             List<ListView> queuestuts;
-            // Admins update every queue list. Other users get only the list named "queue_" plus
-            // their agent number.
+            // Admins update every queue list. Other users get only their default queue's list.
             if (utils.basecfg.isadmin)
                 queuestuts = do_find_queuelist("");
             else
-                queuestuts = do_find_queuelist(utils.agent.agentno);
+                queuestuts = do_find_queuelist(get_default_queueno());
 
             foreach (ListView lv in queuestuts)
             {

@@ -428,6 +428,10 @@ namespace smartagent
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
             this.toolStripMenuItem4.Text = "网页属性";
             this.toolStripMenuItem4.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
+            // The web tab handlers and the demo have no control of their own: they are menu items.
+            this.工具ToolStripMenuItem.DropDownItems.Add("刷新", null, this.bt_refresh_Click).Name = "bt_refresh";
+            this.工具ToolStripMenuItem.DropDownItems.Add("停止", null, this.bt_stop_Click).Name = "bt_stop";
+            this.工具ToolStripMenuItem.DropDownItems.Add("关闭标签", null, this.bt_close_Click).Name = "bt_close";
             // 
             // tsm_mvb2000
             // 
@@ -444,6 +448,7 @@ namespace smartagent
             this.关于ToolStripMenuItem});
             this.帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
             this.帮助ToolStripMenuItem.Text = "帮助";
+            this.帮助ToolStripMenuItem.DropDownItems.Add("接口演示", null, this.toolStripMenuItem_demo_Click).Name = "toolStripMenuItem_demo";
             // 
             // tsmi_help
             // 

@@ -1850,6 +1850,8 @@ namespace smartagent
 			// 
 			this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
 			this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+			// The image stream is not in Form_set.resx: five blank images take the names below.
+			for (int i = 0; i < 5; i++) this.imageList1.Images.Add(new System.Drawing.Bitmap(16, 16));
 			this.imageList1.Images.SetKeyName(0, "qm.png");
 			this.imageList1.Images.SetKeyName(1, "report.png");
 			this.imageList1.Images.SetKeyName(2, "settings.png");

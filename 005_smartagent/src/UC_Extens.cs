@@ -945,7 +945,7 @@ namespace smartagent
 					
 					if(allDeviceLists.ContainsKey(dialExten)){
 						allDeviceLists[dialExten].setLinkPhoneno(dstcallerid);
-						if(callState.Equals(" Link")){
+						if(callState.Equals("Link")){
 							allDeviceLists[dialExten].setLinkTime(DateTime.Now);
 						}
 						
@@ -963,7 +963,7 @@ namespace smartagent
 					
 					if(allDeviceLists.ContainsKey(dialExten)){
 						allDeviceLists[dialExten].setLinkPhoneno(srccallerid);
-						if(callState.Equals(" Link")){
+						if(callState.Equals("Link")){
 							allDeviceLists[dialExten].setLinkTime(DateTime.Now);
 						}
 						
@@ -974,7 +974,7 @@ namespace smartagent
 						allDeviceLists[dialExten].setCallerName(srccalleridname );
 						allDeviceLists[dialExten].setDirect("来");
 						
-						if(callState.Equals(" Link")){
+						if(callState.Equals("Link")){
 							allDeviceLists[dialExten].setLinkTime(DateTime.Now);
 						}
 					}

@@ -261,6 +261,8 @@ namespace Stubs
                     if (key.StartsWith("VALRIVIK_", StringComparison.OrdinalIgnoreCase)) key = key.Substring(9);
                     string v;
                     keys.TryGetValue(key, out v);
+                    // OrigMSG (UserEvent) is the event block as it came
+                    if (v == null && key == "OrigMSG") v = text;
                     if (ps[i].ParameterType == typeof(int))
                     {
                         int n;
@@ -331,7 +333,7 @@ namespace Stubs
             }
         }
 
-        /// <summary>A console command: the server's output after "Response: Success".</summary>
+        /// <summary>A console command: the server's output after "Response: Success", its lines ending in "\n" as the console writes them.</summary>
         public string CTI_Command(string Command, string ActionID)
         {
             string res = Request("Command", ActionID, "Command", Command);
@@ -340,7 +342,7 @@ namespace Stubs
             foreach (string l in res.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
             {
                 if (l.StartsWith("Response:") || l.StartsWith("ActionID:") || l.StartsWith("Privilege:") || l == "--END COMMAND--") continue;
-                sb.Append(l).Append("\r\n");
+                sb.Append(l).Append("\n");
             }
             return sb.ToString();
         }

@@ -2,7 +2,8 @@
 // manager-interface text blocks ("Action: X", "Key: Value" lines, a blank line), answers each with
 // a "Response: Success|Error" block carrying its ActionID, and sends the PBX's events
 // ("Event: X" blocks) to every logged-in client, through the client's filter if it set one.
-// "Action: TestCall|TestAnswer|TestHangup" are what a test or a person does to the PBX.
+// "Action: TestCall|TestAnswer|TestHangup|TestAlarm" are what a test or a person does to the PBX
+// (TestAlarm: Channel, Alarm = the line's alarm, empty when it clears).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -54,6 +55,11 @@ namespace Standin
                 foreach (CtiSession s in ctiSessions.ToArray()) s.Close();
                 ctiSessions.Clear();
             }
+        }
+
+        internal CtiSession[] CtiSessionList()
+        {
+            lock (Sync) return ctiSessions.ToArray();
         }
 
         internal void CtiClosed(CtiSession s)
@@ -168,7 +174,8 @@ namespace Standin
         /// <summary>With a filter set, an event passes when one of its values is a filter item or a channel of it.</summary>
         bool Passes(PbxEvent e)
         {
-            if (filters.Length == 0) return true;
+            // the exchange's own news (voicemail, reload, shutdown, line alarms, user events) is not filtered
+            if (filters.Length == 0 || Array.IndexOf(new[] { "MessageWaiting", "Reload", "Shutdown", "Alarm", "AlarmClear", "UserEvent" }, e.Name) >= 0) return true;
             foreach (KeyValuePair<string, string> k in e.Keys)
             {
                 string v = k.Value.ToUpper();
@@ -250,6 +257,11 @@ namespace Standin
                         }
                     case "testhangup":
                         Respond(id, pbx.Hangup(g("Channel")) || pbx.DeviceHangup(g("Device")) ? null : "No such call");
+                        return;
+                    case "testalarm":
+                        if (g("Alarm").Length > 0) pbx.Emit("Alarm", "Alarm", g("Alarm"), "channel", g("Channel"));
+                        else pbx.Emit("AlarmClear", "channel", g("Channel"));
+                        Respond(id, null);
                         return;
                 }
                 if (!loggedIn)
@@ -395,8 +407,14 @@ namespace Standin
                         Respond(id, pbx.QM(g("QMChannel"), g("QMAgentNo"), g("QMUniqueID")));
                         return;
                     case "park":
-                        Respond(id, pbx.Park(g("Channel"), g("Channel2"), Int(a, "Timeout")));
-                        return;
+                        {
+                            // the response names the parking lot the call went to
+                            string err = pbx.Park(g("Channel"), g("Channel2"), Int(a, "Timeout"));
+                            ParkedCall p = err != null ? null : new List<ParkedCall>(pbx.Parked.Values).Find(x => string.Equals(x.Channel.Name, g("Channel"), StringComparison.OrdinalIgnoreCase));
+                            if (p == null) Respond(id, err);
+                            else Respond(id, null, "ParkExt", p.Exten);
+                            return;
+                        }
                     case "unpark":
                         Respond(id, pbx.UnPark(g("Channel"), g("ParkExt"), g("CallerID")));
                         return;
@@ -430,15 +448,39 @@ namespace Standin
                     case "command":
                         Command(id, g("Command"));
                         return;
+                    case "userevent":
+                        {
+                            // the keys given (less Action and ActionID) go out as an UserEvent
+                            List<object> kv = new List<object>();
+                            foreach (KeyValuePair<string, string> k in a)
+                                if (k.Key != "Action" && k.Key != "ActionID") { kv.Add(k.Key); kv.Add(k.Value); }
+                            Respond(id, null);
+                            pbx.Emit("UserEvent", kv.ToArray());
+                            return;
+                        }
                 }
                 Respond(id, "Invalid/unknown command");
             }
         }
 
-        /// <summary>Console commands: "meetme list" (conference table) and "meetme list N" (members).</summary>
+        /// <summary>Console commands: "meetme list" (conference table), "meetme list N" (members), "reload", "restart now".</summary>
         void Command(string id, string command)
         {
             string[] w = command.Trim().ToLower().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            if (w.Length == 1 && w[0] == "reload")
+            {
+                Respond(id, null);
+                pbx.Emit("Reload", "Message", "Reload Requested");
+                return;
+            }
+            if (w.Length == 2 && w[0] == "restart" && w[1] == "now")
+            {
+                // a restart: every client is told, then dropped (they log in again)
+                Respond(id, null);
+                pbx.Emit("Shutdown", "Shutdown", "Cleanly", "Restart", "True");
+                foreach (CtiSession s in server.CtiSessionList()) s.Close();
+                return;
+            }
             if (w.Length < 2 || w[0] != "meetme" || w[1] != "list")
             {
                 Respond(id, "Command not supported here: " + command);
@@ -468,7 +510,7 @@ namespace Standin
                     Respond(id, "No such conference: " + w[2]);
                     return;
                 }
-                sb.Append("User #  Channel      CallerID       Flags\r\n");
+                sb.Append("User #  Channel   CallerID        Flags\r\n");
                 foreach (Channel c in f.Members)
                 {
                     string name = c.Name.Length > 12 ? c.Name.Substring(0, 12) : c.Name;

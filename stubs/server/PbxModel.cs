@@ -69,7 +69,7 @@ namespace Standin
         public Channel Link;          // the bridged party
         public Channel DialedBy;      // for a ringing leg: the channel that rings it
         public Channel Held;          // party put aside by an attended transfer
-        public DateTime Created = DateTime.Now, Answered, Joined;
+        public DateTime Created = DateTime.Now, Answered, Joined, Linked;
         public Queue InQueue;         // waiting in this queue
         public QueueMember Member;    // this leg rings / talks for this queue member
         public Queue MemberQueue;
@@ -103,6 +103,13 @@ namespace Standin
         public int New, Old;
     }
 
+    /// <summary>A call that rang a device and was not answered there (the call records' unanswered calls).</summary>
+    public class MissedCall
+    {
+        public DateTime Time;
+        public string Src, Dst, Device, User;
+    }
+
     /// <summary>
     /// The exchange. Others read Devices, Agents, Queues, Channels, Parked, Conferences, Mailboxes
     /// under Sync, ask ExtensionState, and drive phones through Register, DeviceDial, DeviceAnswer,
@@ -119,6 +126,7 @@ namespace Standin
         public readonly Dictionary<string, Conference> Conferences = new Dictionary<string, Conference>();
         public readonly Dictionary<string, Mailbox> Mailboxes = new Dictionary<string, Mailbox>();
         public readonly Dictionary<string, string> Managers = new Dictionary<string, string>();
+        public readonly List<MissedCall> Missed = new List<MissedCall>();
         public readonly DateTime Started = DateTime.Now;
         public int RingSeconds = 30;
 
@@ -307,6 +315,8 @@ namespace Standin
         {
             a.Link = b;
             b.Link = a;
+            if (a.Linked == default(DateTime)) a.Linked = DateTime.Now;
+            if (b.Linked == default(DateTime)) b.Linked = DateTime.Now;
             Emit("Link", "Channel1", a.Name, "Channel2", b.Name, "Uniqueid1", a.Uniqueid, "Uniqueid2", b.Uniqueid, "CallerID1", a.CallerId, "CallerID2", b.CallerId);
         }
 
@@ -350,7 +360,7 @@ namespace Standin
                 {
                     p.Timer.Dispose();
                     Parked.Remove(p.Exten);
-                    Emit("ParkedCallGiveUp", "Exten", p.Exten, "channel", c.Name, "Callerid", c.CallerId, "CalleridName", c.CallerIdName);
+                    Emit("ParkedCallGiveUp", "Exten", p.Exten, "channel", c.Name, "Callerid", c.CallerId, "CalleridName", c.CallerIdName, "From", p.From);
                 }
             }
             c.Application = "";
@@ -360,6 +370,20 @@ namespace Standin
         void HangupOne(Channel c, int cause)
         {
             if (!Channels.Contains(c)) return;
+            if (c.InQueue != null)
+            {
+                // a caller hangs up while waiting in a queue
+                c.InQueue.Abandoned++;
+                Emit("QueueCallerAbandon", "Queue", c.InQueue.No, "channel", c.Name, "Uniqueid", c.Uniqueid, "Callerid", c.CallerId, "CalleridName", c.CallerIdName, "Position", c.InQueue.Callers.IndexOf(c) + 1, "OriginalPosition", c.InQueue.Callers.IndexOf(c) + 1, "HoldTime", (int)(DateTime.Now - c.Joined).TotalSeconds);
+            }
+            if (c.Member != null && c.State == "Ringing" && cause == 16 && c.DialedBy != null && c.DialedBy.InQueue != null)
+            {
+                // the member's phone refuses the queue call
+                Emit("AgentDump", "Queue", c.MemberQueue.No, "Uniqueid", c.DialedBy.Uniqueid, "channel", c.DialedBy.Name, "AgentChannel", c.Name, "AgentUniqueid", c.Uniqueid, "Member", c.Member.Interface, "MemberName", c.Member.Name);
+            }
+            // a device leg someone called ends unanswered (not taken elsewhere): a missed call
+            if (c.Device != null && c.DialedBy != null && c.State != "Up" && cause != 26)
+                Missed.Add(new MissedCall { Time = c.Created, Src = c.CallerId, Dst = c.DialedBy.Exten, Device = c.Device.No, User = c.Device.User });
             Channel o = Detach(c);
             Channels.Remove(c);
             foreach (Channel leg in Channels.ToArray())
@@ -373,6 +397,7 @@ namespace Standin
                 Emit("AgentComplete", "Queue", c.MemberQueue.No, "Uniqueid", caller.Uniqueid, "channel", caller.Name, "AgentChannel", c.Name, "AgentUniqueid", c.Uniqueid, "Member", c.Member.Interface, "MemberName", c.Member.Name, "HoldTime", 0, "TalkTime", (int)(DateTime.Now - c.Answered).TotalSeconds, "Reason", "agent");
             }
             Emit("Hangup", "channel", c.Name, "Uniqueid", c.Uniqueid, "Cause", cause, "Cause_txt", cause == 16 ? "Normal Clearing" : cause == 19 ? "No Answer" : cause == 26 ? "Answered elsewhere" : "Unknown");
+            if (c.DialedBy == null) Cdr(c, o, cause);
             States();
             if (o != null)
             {
@@ -382,6 +407,7 @@ namespace Standin
                     Channel h = c.Held;
                     c.Held = null;
                     h.Application = "";
+                    Unhold(h);
                     Bridge(h, o);
                 }
                 else if (o.Held != null && Channels.Contains(o.Held))
@@ -389,6 +415,7 @@ namespace Standin
                     // the transfer target hung up: back to the held party
                     Channel h = o.Held;
                     o.Held = null;
+                    Unhold(h);
                     Bridge(o, h);
                 }
                 else
@@ -409,6 +436,31 @@ namespace Standin
                 if (caller.InQueue != null) Distribute(caller.InQueue);
                 else if (caller.Link == null && caller.Conf == null && caller.Application == "Dial") HangupOne(caller, cause);
             }
+            // a phone is free again: callers waiting in queues are offered to it
+            if (c.Device != null) foreach (Queue q in Queues.Values) if (q.Callers.Count > 0) Distribute(q);
+        }
+
+        /// <summary>The call record of a calling channel that ends (o: the party it was still bridged to).</summary>
+        void Cdr(Channel c, Channel o, int cause)
+        {
+            string v, dnid, direct;
+            c.Vars.TryGetValue("DID", out dnid);
+            c.Vars.TryGetValue("CDR(direct)", out direct);
+            Channel dst = o ?? Channels.Find(l => l.DialedBy == c);
+            bool answered = c.Linked != default(DateTime);
+            Emit("Cdr", "accountcode", c.Account, "Source", c.CallerId, "Destination", c.Exten, "DestinationContext", c.Context, "Callerid", c.CallerId, "channel", c.Name,
+                "DestinationChannel", dst != null ? dst.Name : "", "LastApplication", c.Application, "StartTime", c.Created.ToString("yyyy-MM-dd HH:mm:ss"),
+                "AnswerTime", answered ? c.Linked.ToString("yyyy-MM-dd HH:mm:ss") : "", "EndTime", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                "Duration", (int)(DateTime.Now - c.Created).TotalSeconds, "BillableSeconds", answered ? (int)(DateTime.Now - c.Linked).TotalSeconds : 0,
+                "Disposition", answered ? "ANSWERED" : "NO ANSWER", "Uniqueid", c.Uniqueid, "Caller", c.Vars.TryGetValue("MVB_CALLER", out v) ? v : c.CallerId,
+                "Callee", c.Exten, "DNID", dnid ?? "", "Direct", direct ?? "", "HangupCause", cause);
+        }
+
+        /// <summary>A party put on hold comes back: its music stops.</summary>
+        void Unhold(Channel h)
+        {
+            Emit("MusicOnHold", "channel", h.Name, "State", "Stop", "Uniqueid", h.Uniqueid);
+            Emit("Unhold", "channel", h.Name, "Uniqueid", h.Uniqueid);
         }
 
         /// <summary>Hangs up a channel (and what it is bridged to). False when there is no such channel.</summary>
@@ -443,7 +495,8 @@ namespace Standin
             Channel leg = NewChannel(d.Dial, d, cid, cidname, "Down");
             leg.DialedBy = caller;
             leg.OnAnswer = onAnswer;
-            if (caller != null)
+            // a queue rings its members without Dial events (it reports AgentCalled instead)
+            if (caller != null && caller.InQueue == null)
             {
                 caller.Application = "Dial";
                 Emit("Dial", "Source", caller.Name, "Destination", leg.Name, "Callerid", cid, "CalleridName", cidname, "SrcUniqueID", caller.Uniqueid, "DestUniqueID", leg.Uniqueid);
@@ -473,6 +526,8 @@ namespace Standin
             c.Context = context;
             c.Exten = exten;
             Device d = FindDevice(exten);
+            // a user's number rings the device the user is bound to
+            foreach (Device u in Devices.Values) if (d == null && u.User == exten && exten != "none") d = u;
             if (context == "custom-dynamicmeetme" || Conferences.ContainsKey(exten))
             {
                 JoinConference(c, exten);
@@ -561,6 +616,7 @@ namespace Standin
                         q.Callers.Remove(caller);
                         caller.InQueue = null;
                         Emit("Leave", "channel", caller.Name, "Queue", q.No, "Count", q.Callers.Count);
+                        caller.Application = "";
                         foreach (Channel other in Channels.ToArray()) if (other.DialedBy == caller && other != a) HangupOne(other, 26);
                         m.CallsTaken++;
                         m.LastCall = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
@@ -693,6 +749,7 @@ namespace Standin
                 {
                     o.Application = "Hold";
                     Emit("Hold", "channel", o.Name, "Uniqueid", o.Uniqueid);
+                    Emit("MusicOnHold", "channel", o.Name, "State", "Start", "Uniqueid", o.Uniqueid);
                     c.Held = o;
                 }
                 Exec(c, context, exten);
@@ -771,7 +828,7 @@ namespace Standin
                     {
                         if (!Parked.ContainsKey(lot) || Parked[lot] != p) return;
                         Parked.Remove(lot);
-                        Emit("ParkedCallTimeOut", "Exten", lot, "channel", c.Name, "Callerid", c.CallerId, "CalleridName", c.CallerIdName);
+                        Emit("ParkedCallTimeOut", "Exten", lot, "channel", c.Name, "Callerid", c.CallerId, "CalleridName", c.CallerIdName, "From", p.From);
                         // back to the one who parked it
                         int dash = p.From.LastIndexOf('-');
                         Device d = DeviceByInterface(dash > 0 ? p.From.Substring(0, dash) : p.From);

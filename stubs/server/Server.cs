@@ -35,10 +35,10 @@ namespace Standin
 
         public void Stop()
         {
+            StopCti();
             StopIax();
             StopWeb();
             StopFax();
-            StopCti();
         }
 
         partial void LoadState();

@@ -24,6 +24,8 @@ namespace Standin
         HttpListener webListener;
         static readonly Encoding Gb2312 = Encoding.GetEncoding("gb2312");
         readonly Dictionary<string, string> webSessions = new Dictionary<string, string>();
+        /// <summary>The screen pops received (method and query), oldest first.</summary>
+        public readonly List<string> Pops = new List<string>();
 
         partial void StartWeb()
         {
@@ -330,6 +332,7 @@ namespace Standin
                 foreach (KeyValuePair<string, string> kv in q)
                     sb.Append("<tr><td>" + WebEsc(kv.Key) + "</td><td>" + WebEsc(kv.Value) + "</td></tr>");
                 Console.WriteLine("web: popup " + ctx.Request.Url.Query);
+                lock (Sync) Pops.Add(ctx.Request.HttpMethod + " " + ctx.Request.Url.Query);
                 WebHtml(ctx, 200, "来电", sb.Append("</table>").ToString());
             }
             else

@@ -1,5 +1,5 @@
 // Stand-in for the platform's PBX web services (devices, extension states, live calls, the
-// extension directory, call forwarding and do-not-disturb), answered from the stand-in's PBX
+// extension directory, missed calls, call forwarding and do-not-disturb), answered from the stand-in's PBX
 // model (PbxModel.cs). Forwarding and do-not-disturb are set on a phone, which is what the test
 // action GET /test/forward?extension=..[&cf=..][&cfb=..][&cfu=..][&dnd=0|1] does.
 using System;
@@ -61,6 +61,15 @@ namespace Standin
                             "srccalleridname", src.CallerIdName, "dstcallerid", dst.CallerId, "dstcalleridname", dst.CallerIdName,
                             "srcuniqueid", src.Uniqueid, "dstuniqueid", dst.Uniqueid, "callstate", state, "clearflag", "0",
                             "linktime", state == "Link" ? WebTime(dst.Answered) : "" });
+                    }
+                    return true;
+                case "getmissedcalls.php":
+                    // The call records' unanswered calls of one user (agent number), newest first.
+                    for (int i = Pbx.Missed.Count - 1; i >= 0; i--)
+                    {
+                        MissedCall m = Pbx.Missed[i];
+                        if (m.User != WebGet(q, "user")) continue;
+                        rows.Add(new string[] { "calldate", WebTime(m.Time), "src", m.Src, "dst", m.Dst, "device", m.Device });
                     }
                     return true;
                 case "ctigetcf.php":
