@@ -16,7 +16,7 @@ namespace smartagent.Tests
         {
             env.Set("ctifilter", "False");
             utils.cfg_refresh("all");
-            f = new Form_main();
+            f = Ui.Track(new Form_main());
             Assert.True((bool)Ui.Call(f, "do_lanrelix_login", false));
             UC_Extens board = Ui.Field<UC_Extens>(f, "uC_Extens_main");
             board.init();

@@ -13,7 +13,7 @@ namespace smartagent.Tests
     {
         static Form_main Start()
         {
-            Form_main f = new Form_main();
+            Form_main f = Ui.Track(new Form_main());
             utils.cfg_refresh("all");
             Ui.Call(f, "create_calllist_view");
             Ui.Call(f, "create_parklist_view");

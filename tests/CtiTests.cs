@@ -24,7 +24,7 @@ namespace smartagent.Tests
             {
                 using (Env env = new Env())
                 {
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     Assert.True(Login(f));
                     Assert.True(utils.cti.islogin);
                     Assert.Equal("IAX2/8001  空闲", Ui.Field<ToolStripItem>(f, "tssl_status").Text);
@@ -44,7 +44,7 @@ namespace smartagent.Tests
             {
                 using (Env env = new Env(new Dictionary<string, string> { { "ctiport", "1" } }))
                 {
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     Assert.False(Login(f));
                     Assert.Contains(Ui.Messages, m => m.StartsWith("初始化CTI接口失败:1"));
                 }
@@ -58,7 +58,7 @@ namespace smartagent.Tests
             {
                 using (Env env = new Env(new Dictionary<string, string> { { "ctipass", "wrong" } }))
                 {
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     Assert.False(Login(f));
                     Assert.False(utils.cti.islogin);
                     Assert.Contains("登录CTI服务失败,请关闭程序重新登录!", Ui.Messages);
@@ -73,7 +73,7 @@ namespace smartagent.Tests
             {
                 using (Env env = new Env(new Dictionary<string, string> { { "deviceno", "9999" } }))
                 {
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     Assert.False(Login(f));
                     Assert.Contains("查询设备9999的拨号接口失败!", Ui.Messages);
                 }
@@ -87,7 +87,7 @@ namespace smartagent.Tests
             {
                 using (Env env = new Env())
                 {
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     Assert.True(Login(f));
                     Ui.Call(env.Server, "StopCti");
                     // six failed pings: the relogin fails while the server is away

@@ -14,7 +14,7 @@ namespace smartagent.Tests
             {
                 Ui.Run(() =>
                 {
-                    Form_main main = new Form_main();
+                    Form_main main = Ui.Track(new Form_main());
                     utils.callinfo.devicestate = 8;
                     Assert.Equal("ring", main.sma_getStatus());
                     utils.callinfo.devicestate = 9;

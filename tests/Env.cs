@@ -37,13 +37,23 @@ namespace smartagent.Tests
             utils.config_setkey(key, value);
         }
 
+        static readonly Random random = new Random();
+
+        // Below the system's ephemeral range, so no client socket of an earlier test holds it.
         static int FreePort()
         {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
+            while (true)
+            {
+                int port = random.Next(20000, 32000);
+                try
+                {
+                    TcpListener l = new TcpListener(IPAddress.Loopback, port);
+                    l.Start();
+                    l.Stop();
+                    return port;
+                }
+                catch (SocketException) { }
+            }
         }
 
         public void Dispose()

@@ -18,6 +18,7 @@ namespace smartagent.Tests
     {
         public static readonly List<string> Messages = new List<string>();
         public static readonly Queue<Action<Form>> Dialogs = new Queue<Action<Form>>();
+        static readonly List<IDisposable> tracked = new List<IDisposable>();
         static Thread thread;
         static readonly AutoResetEvent work = new AutoResetEvent(false);
         static Action pending;
@@ -55,6 +56,11 @@ namespace smartagent.Tests
                 work.WaitOne();
                 try { pending(); }
                 catch (Exception e) { failure = e; }
+                for (int i = tracked.Count - 1; i >= 0; i--)
+                {
+                    try { tracked[i].Dispose(); } catch (Exception) { }
+                }
+                tracked.Clear();
                 foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
                 {
                     try { f.Dispose(); } catch (Exception) { }
@@ -88,6 +94,13 @@ namespace smartagent.Tests
                     f.DialogResult = DialogResult.Cancel;
                 }
             }
+        }
+
+        /// <summary>Disposes the form when the test ends, so its timers stop even if it was never shown.</summary>
+        public static T Track<T>(T form) where T : IDisposable
+        {
+            tracked.Add(form);
+            return form;
         }
 
         /// <summary>Pumps the UI thread's messages until cond holds or ms pass.</summary>

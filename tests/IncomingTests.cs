@@ -16,7 +16,7 @@ namespace smartagent.Tests
         static Form_main Start()
         {
             utils.cfg_refresh("all");
-            Form_main f = new Form_main();
+            Form_main f = Ui.Track(new Form_main());
             Assert.True((bool)Ui.Call(f, "do_lanrelix_login", false));
             return f;
         }
@@ -91,7 +91,7 @@ namespace smartagent.Tests
                 using (Env env = new Env())
                 {
                     utils.cfg_refresh("all");
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     ListView calls = Ui.Field<ListView>(f, "listView_calllist");
                     utils.callinfo.callerid = "";
                     Ui.Call(f, "do_call_list");
@@ -118,7 +118,7 @@ namespace smartagent.Tests
                 using (Env env = new Env())
                 {
                     utils.cfg_refresh("all");
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     List<string> pops = env.Server.Pops;
                     string page = "http://127.0.0.1:" + env.Server.WebPort + "/popup.php";
                     string marker = Path.Combine(env.Dir, "started");

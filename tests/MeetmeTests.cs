@@ -15,7 +15,7 @@ namespace smartagent.Tests
         static Form_main Open(Env env)
         {
             utils.cfg_refresh("all");
-            Form_main f = new Form_main();
+            Form_main f = Ui.Track(new Form_main());
             f.Show();
             Assert.True(Ui.WaitFor(() => utils.cti.islogin), "login");
             Ui.Field<TabControl>(f, "tabControl_main").SelectedTab = Ui.Field<TabPage>(f, "tabPage_meetme");

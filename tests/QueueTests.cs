@@ -14,7 +14,7 @@ namespace smartagent.Tests
         static Form_main Login(Env env)
         {
             utils.cfg_refresh("all");
-            Form_main f = new Form_main();
+            Form_main f = Ui.Track(new Form_main());
             Assert.True((bool)Ui.Call(f, "do_lanrelix_login", false));
             Assert.True(Ui.WaitFor(() => Tile(f, "SIP/8003") != null), "step 1");
             return f;

@@ -62,7 +62,7 @@ namespace smartagent.Tests
                 using (Env env = new Env(new Dictionary<string, string> { { "ctiport", "1" } }))
                 {
                     utils.cfg_refresh("all");
-                    Form_main main = new Form_main();
+                    Form_main main = Ui.Track(new Form_main());
                     Open(main, d =>
                     {
                         C<TextBox>(d, "tb_park").Text = "71";
@@ -115,7 +115,7 @@ namespace smartagent.Tests
                 using (Env env = new Env(new Dictionary<string, string> { { "password", utils.get_md5sum("admin") } }))
                 {
                     utils.cfg_refresh("all");
-                    Form_main main = new Form_main();
+                    Form_main main = Ui.Track(new Form_main());
                     bool opened = false;
                     // a default digest opens the dialog directly
                     Open(main, d => { opened = d is Form_set; d.Close(); });
@@ -139,7 +139,7 @@ namespace smartagent.Tests
                 using (Env env = new Env())
                 {
                     utils.cfg_refresh("all");
-                    Form_main main = new Form_main();
+                    Form_main main = Ui.Track(new Form_main());
                     byte[] before = File.ReadAllBytes(utils.cfgfile);
                     string[,] tabs = { { "tabPage_base", "tb_park", "btbase_cancel" }, { "tabPage_cti", "tb_ctiip", "btcti_cancel" },
                         { "tabPage_pop", "tb_title1", "btpop_cancel" }, { "tabPage_rpt", "tbrpt_user", "btrpt_cancel" }, { "tabPage_fax", "tb_faxuser", "btfax_cancel" } };
@@ -159,7 +159,7 @@ namespace smartagent.Tests
                 using (Env env = new Env())
                 {
                     utils.cfg_refresh("all");
-                    Form_main main = new Form_main();
+                    Form_main main = Ui.Track(new Form_main());
                     byte[] before = File.ReadAllBytes(utils.cfgfile);
                     Open(main, d =>
                     {
@@ -188,7 +188,7 @@ namespace smartagent.Tests
                 using (Env env = new Env())
                 {
                     utils.cfg_refresh("all");
-                    Form_main main = new Form_main();
+                    Form_main main = Ui.Track(new Form_main());
                     string ctilog = Path.Combine(env.Dir, "cti.log"), userlog = Path.Combine(env.Dir, "user.log");
                     File.WriteAllText(ctilog, "");
                     File.WriteAllText(userlog, "");

@@ -25,7 +25,7 @@ namespace smartagent.Tests
                     utils.basecfg.isadmin = false;
                     env.Server.ReceiveSms("13900001111", "您好", "1001");
                     env.Server.ReceiveSms("13900002222", "别人的", "1002");
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     Ui.Call(f, "do_smsr_refresh");
                     ListView lv = Ui.Field<ListView>(f, "listView_sms");
                     Assert.Equal("13900001111", Assert.Single(lv.Items.Cast<ListViewItem>()).SubItems[2].Text);
@@ -57,7 +57,7 @@ namespace smartagent.Tests
                 {
                     utils.cfg_refresh("all");
                     env.Server.Pbx.IncomingCall("13900001111", "", "8002", "", "");
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     UC_Extens board = Ui.Field<UC_Extens>(f, "uC_Extens_main");
                     board.init();
                     Assert.Equal(env.Server.Pbx.Devices.Count, board.allDeviceLists.Count);
@@ -78,7 +78,7 @@ namespace smartagent.Tests
                 using (Env env = new Env(new System.Collections.Generic.Dictionary<string, string> { { "fax_useit", "True" } }))
                 {
                     utils.cfg_refresh("all");
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     Assert.True((bool)Ui.Call(f, "do_fax_login", false));
                     AxDralaTro.AxLANRELIX ax = Ui.Field<AxDralaTro.AxLANRELIX>(f, "axLANRELIX1");
 
@@ -113,7 +113,7 @@ namespace smartagent.Tests
                 using (Env env = new Env(new System.Collections.Generic.Dictionary<string, string> { { "fax_pass", "wrong" } }))
                 {
                     utils.cfg_refresh("all");
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     Assert.False((bool)Ui.Call(f, "do_fax_login", false));
                     Assert.Contains("登录传真服务失败，请检查用户名和密码是否与平台配置一致!", Ui.Messages);
                 }

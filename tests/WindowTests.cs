@@ -21,7 +21,7 @@ namespace smartagent.Tests
             // late events of an earlier test's window (static utils.callinfo) go first
             Ui.Pump(300);
             utils.cfg_refresh("all");
-            Form_main f = new Form_main();
+            Form_main f = Ui.Track(new Form_main());
             f.Show();
             // logged in, and the softphone registered: the device idle
             Assert.True(Ui.WaitFor(() => utils.cti.islogin && utils.callinfo.devicestate == 0), "login");
@@ -174,7 +174,7 @@ namespace smartagent.Tests
             {
                 using (Env env = new Env())
                 {
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     Click(f, "tsmi_del");
                     Click(f, "tsmi_edit");
                     Assert.Equal(new[] { "请选择联系人!", "请选择联系人!" }, Ui.Messages);
@@ -218,7 +218,7 @@ namespace smartagent.Tests
                     // minimised (Xvfb has no window manager to minimise a shown window, so before
                     // it is shown): hidden, the tray icon shown; its click brings the window
                     utils.cfg_refresh("all");
-                    Form_main f = new Form_main();
+                    Form_main f = Ui.Track(new Form_main());
                     NotifyIcon tray = Ui.Field<NotifyIcon>(f, "notifyIcon1");
                     f.WindowState = FormWindowState.Minimized;
                     Ui.Call(f, "Form_main_SizeChanged", f, EventArgs.Empty);
