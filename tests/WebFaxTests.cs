@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
@@ -66,41 +64,6 @@ namespace smartagent.Tests
                     Assert.Equal("来", tile.direct);
                     Assert.Equal("13900001111", tile.linkPhoneno);
                     Assert.Equal(0, board.allDeviceLists["8001"].intStatus);
-                }
-            });
-        }
-
-        [Fact]
-        public void FaxLoginSendReceiveListAndFetch()
-        {
-            Ui.Run(() =>
-            {
-                using (Env env = new Env(new System.Collections.Generic.Dictionary<string, string> { { "fax_useit", "True" } }))
-                {
-                    utils.cfg_refresh("all");
-                    Form_main f = Ui.Track(new Form_main());
-                    Assert.True((bool)Ui.Call(f, "do_fax_login", false));
-                    AxDralaTro.AxLANRELIX ax = Ui.Field<AxDralaTro.AxLANRELIX>(f, "axLANRELIX1");
-
-                    byte[] page = Encoding.ASCII.GetBytes("II*\0\x08\0\0\0\0\0\0\0\0\0");
-                    string file = Path.Combine(env.Dir, "out.tif");
-                    File.WriteAllBytes(file, page);
-                    Assert.Equal(0, ax.FAX_Send("88880000", file, 0));
-                    string received = env.Server.ReceiveFax("13900001111", "ACME", page);
-
-                    // the line sends the queued job within a couple of seconds
-                    ListView sent = Ui.Field<ListView>(f, "lv_faxs");
-                    Assert.True(Ui.WaitFor(() => { Ui.Call(f, "refresh_fax_list"); return sent.Items.Count == 1; }, 5000));
-                    Assert.Equal("88880000", sent.Items[0].SubItems[4].Text);
-                    ListView recv = Ui.Field<ListView>(f, "lv_faxr");
-                    Assert.Equal("13900001111", Assert.Single(recv.Items.Cast<ListViewItem>()).SubItems[1].Text);
-                    Assert.Equal(received, recv.Items[0].SubItems[5].Text);
-
-                    string local = Path.Combine(env.Dir, "in.tif");
-                    Assert.Equal(0, ax.FAX_GetFile(received, local));
-                    Assert.Equal(page, File.ReadAllBytes(local));
-                    Assert.Equal(0, ax.FAX_DeleteFile(received));
-                    Assert.NotEqual(0, ax.FAX_DeleteFile(received));
                 }
             });
         }

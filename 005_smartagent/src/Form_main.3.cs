@@ -516,8 +516,8 @@ namespace smartagent
                 ListViewItem item = new ListViewItem(new string[] { e.valriVik_Position.ToString(), e.valriVik_Callerid, "0" }) {
                     Tag = e.valrivik_channel
                 };
-                // The channel is stored as the first subitem's name so OnLeave can find this row
-                // with Items.Find.
+                // The channel is stored as the item's name so OnLeave can find this row with
+                // Items.Find.
                 item.Name = item.SubItems[0].Name = e.valrivik_channel;
                 item.SubItems[0].Tag = e.valriVik_Uniqueid;
                 view.Items.Add(item);

@@ -95,18 +95,9 @@ namespace Stubs
             StreamReader r = new StreamReader(st, Encoding.UTF8);
             try
             {
-                StringBuilder block = new StringBuilder();
-                string line;
-                while ((line = r.ReadLine()) != null)
+                string text;
+                while ((text = ReadBlock(r)) != null)
                 {
-                    if (line.Length > 0)
-                    {
-                        block.Append(line).Append("\r\n");
-                        continue;
-                    }
-                    if (block.Length == 0) continue;
-                    string text = block.ToString();
-                    block.Length = 0;
                     DebugLog("<< " + text);
                     string ev = CTI_GetResResult(text, "Event");
                     if (ev.Length > 0)
@@ -135,7 +126,20 @@ namespace Stubs
             }
         }
 
-        static Dictionary<string, string> Keys(string text)
+        /// <summary>The next block's lines, each ending "\r\n" (a blank line ends it); null when the stream ends.</summary>
+        internal static string ReadBlock(TextReader r)
+        {
+            StringBuilder sb = new StringBuilder();
+            string line;
+            while ((line = r.ReadLine()) != null)
+            {
+                if (line.Length > 0) sb.Append(line).Append("\r\n");
+                else if (sb.Length > 0) return sb.ToString();
+            }
+            return null;
+        }
+
+        internal static Dictionary<string, string> Keys(string text)
         {
             Dictionary<string, string> d = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (string l in text.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
@@ -208,30 +212,15 @@ namespace Stubs
                     byte[] b = Encoding.UTF8.GetBytes(Block(action, "x1", kv));
                     st.Write(b, 0, b.Length);
                     StreamReader r = new StreamReader(st, Encoding.UTF8);
-                    StringBuilder sb = new StringBuilder();
-                    string line;
-                    while ((line = r.ReadLine()) != null)
-                    {
-                        if (line.Length == 0)
-                        {
-                            if (sb.Length > 0 && IsEvent(sb.ToString())) sb.Length = 0;
-                            else if (sb.Length > 0) break;
-                            continue;
-                        }
-                        sb.Append(line).Append("\r\n");
-                    }
-                    return sb.ToString();
+                    string text;
+                    while ((text = ReadBlock(r)) != null && text.StartsWith("Event:")) { }
+                    return text ?? "";
                 }
             }
             catch (Exception)
             {
                 return "";
             }
-        }
-
-        static bool IsEvent(string text)
-        {
-            return text.StartsWith("Event:");
         }
 
         // ------------------------------------------------------------ events

@@ -28,7 +28,7 @@ namespace Stubs
         // Call states and registration replies as the control reports them.
         public const int StateFree = 0, StateActive = 2, StateOutgoing = 4, StateRinging = 8, StateComplete = 16, StateSelected = 32;
         public const int RegistrationAck = 18, RegistrationRejected = 30;
-        public const int TextStatus = 1, TextError = 3;
+        public const int TextError = 3;
 
         class Line
         {
@@ -215,9 +215,10 @@ namespace Stubs
             try
             {
                 StreamReader reader = new StreamReader(mine.GetStream(), new UTF8Encoding(false));
-                Dictionary<string, string> b;
-                while ((b = ReadBlock(reader)) != null)
+                string text;
+                while ((text = CtiControl.ReadBlock(reader)) != null)
                 {
+                    Dictionary<string, string> b = CtiControl.Keys(text);
                     if (b.ContainsKey("Response"))
                     {
                         lock (responses)
@@ -310,23 +311,6 @@ namespace Stubs
         {
             string v;
             return b != null && b.TryGetValue(key, out v) ? v : "";
-        }
-
-        static Dictionary<string, string> ReadBlock(StreamReader r)
-        {
-            Dictionary<string, string> block = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            string line;
-            while ((line = r.ReadLine()) != null)
-            {
-                if (line.Length == 0)
-                {
-                    if (block.Count > 0) return block;
-                    continue;
-                }
-                int i = line.IndexOf(':');
-                if (i > 0) block[line.Substring(0, i).Trim()] = line.Substring(i + 1).Trim();
-            }
-            return null;
         }
     }
 }

@@ -7,11 +7,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
-using System.Threading;
 
 namespace Standin
 {
@@ -29,22 +27,12 @@ namespace Standin
 
         partial void StartCti()
         {
-            ctiListener = new TcpListener(IPAddress.Loopback, CtiPort);
-            ctiListener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-            ctiListener.Start();
-            Thread t = new Thread(delegate ()
+            ctiListener = Listen(CtiPort, delegate (TcpClient c)
             {
-                while (true)
-                {
-                    TcpClient c;
-                    try { c = ctiListener.AcceptTcpClient(); }
-                    catch (Exception) { return; }
-                    CtiSession s = new CtiSession(this, c);
-                    lock (Sync) ctiSessions.Add(s);
-                    s.Start();
-                }
-            }) { IsBackground = true, Name = "cti-accept" };
-            t.Start();
+                CtiSession s = new CtiSession(this, c);
+                lock (Sync) ctiSessions.Add(s);
+                s.Run();
+            });
         }
 
         partial void StopCti()
@@ -88,11 +76,6 @@ namespace Standin
             this.stream = client.GetStream();
         }
 
-        public void Start()
-        {
-            new Thread(Run) { IsBackground = true, Name = "cti-session" }.Start();
-        }
-
         public void Close()
         {
             lock (Sync) pbx.Event -= OnEvent;
@@ -101,25 +84,13 @@ namespace Standin
 
         object Sync { get { return server.Sync; } }
 
-        void Run()
+        public void Run()
         {
             StreamReader r = new StreamReader(stream, Encoding.UTF8);
             try
             {
-                Dictionary<string, string> block = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                string line;
-                while ((line = r.ReadLine()) != null)
-                {
-                    if (line.Length > 0)
-                    {
-                        int i = line.IndexOf(':');
-                        if (i > 0) block[line.Substring(0, i).Trim()] = line.Substring(i + 1).TrimStart(' ');
-                        continue;
-                    }
-                    if (block.Count == 0) continue;
-                    Handle(block);
-                    block = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                }
+                Dictionary<string, string> block;
+                while ((block = Server.ReadBlock(r)) != null) Handle(block);
             }
             catch (Exception) { }
             Close();

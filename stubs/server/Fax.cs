@@ -14,7 +14,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
@@ -47,9 +46,7 @@ namespace Standin
 
         partial void StartFax()
         {
-            faxListener = new TcpListener(IPAddress.Loopback, FaxPort);
-            faxListener.Start();
-            new Thread(FaxAccept) { IsBackground = true }.Start();
+            faxListener = Listen(FaxPort, FaxSession);
             // The fax line: once a second every due job is sent.
             faxLine = new Timer(delegate { FaxSendDue(); }, null, 1000, 1000);
         }
@@ -58,19 +55,6 @@ namespace Standin
         {
             faxLine.Dispose();
             faxListener.Stop();
-        }
-
-        void FaxAccept()
-        {
-            try
-            {
-                while (true)
-                {
-                    TcpClient c = faxListener.AcceptTcpClient();
-                    new Thread(delegate () { FaxSession(c); }) { IsBackground = true }.Start();
-                }
-            }
-            catch (Exception) { }
         }
 
         void FaxSession(TcpClient c)
@@ -85,7 +69,7 @@ namespace Standin
                     StreamWriter w = new StreamWriter(ns, new UTF8Encoding(false));
                     w.NewLine = "\r\n";
                     Dictionary<string, string> req;
-                    while ((req = ReadFaxBlock(r)) != null)
+                    while ((req = ReadBlock(r)) != null)
                     {
                         List<string> reply = new List<string>();
                         string error = FaxAction(req, ref user, reply);
@@ -101,46 +85,23 @@ namespace Standin
             }
         }
 
-        static Dictionary<string, string> ReadFaxBlock(StreamReader r)
-        {
-            Dictionary<string, string> block = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            string line;
-            while ((line = r.ReadLine()) != null)
-            {
-                if (line.Length == 0)
-                {
-                    if (block.Count > 0) return block;
-                    continue;
-                }
-                int i = line.IndexOf(':');
-                if (i > 0) block[line.Substring(0, i).Trim()] = line.Substring(i + 1).Trim();
-            }
-            return null;
-        }
-
-        static string FaxGet(Dictionary<string, string> req, string key)
-        {
-            string v;
-            return req.TryGetValue(key, out v) ? v : "";
-        }
-
         // Returns null on success (reply holds the extra lines), else the error message.
         string FaxAction(Dictionary<string, string> req, ref string user, List<string> reply)
         {
-            string action = FaxGet(req, "Action");
+            string action = Get(req, "Action");
             System.Xml.XmlElement data = Data.DocumentElement;
-            bool good = FaxGet(req, "Username") == data.GetAttribute("faxuser") && FaxGet(req, "Secret") == data.GetAttribute("faxpass");
+            bool good = Get(req, "Username") == data.GetAttribute("faxuser") && Get(req, "Secret") == data.GetAttribute("faxpass");
             if (action.Equals("Login", StringComparison.OrdinalIgnoreCase))
             {
-                user = good ? FaxGet(req, "Username") : null;
+                user = good ? Get(req, "Username") : null;
                 return good ? null : "Authentication failed";
             }
             if (action.Equals("Receive", StringComparison.OrdinalIgnoreCase))
             {
-                reply.Add("FileName: " + ReceiveFax(FaxGet(req, "Caller"), FaxGet(req, "TSI"), Convert.FromBase64String(FaxGet(req, "Data"))));
+                reply.Add("FileName: " + ReceiveFax(Get(req, "Caller"), Get(req, "TSI"), Convert.FromBase64String(Get(req, "Data"))));
                 return null;
             }
-            if (good) user = FaxGet(req, "Username");
+            if (good) user = Get(req, "Username");
             if (user == null) return "Permission denied";
             lock (Sync)
             {
@@ -150,11 +111,11 @@ namespace Standin
                         FaxJob job = new FaxJob();
                         job.Id = ++faxSeq;
                         job.Owner = user;
-                        job.Number = FaxField(FaxGet(req, "Number"));
-                        job.FileName = FaxField(FaxGet(req, "FileName"));
+                        job.Number = FaxField(Get(req, "Number"));
+                        job.FileName = FaxField(Get(req, "FileName"));
                         job.FileName = job.FileName.Substring(job.FileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
-                        int.TryParse(FaxGet(req, "Delay"), out job.Delay);
-                        job.Data = Convert.FromBase64String(FaxGet(req, "Data"));
+                        int.TryParse(Get(req, "Delay"), out job.Delay);
+                        job.Data = Convert.FromBase64String(Get(req, "Data"));
                         job.Queued = DateTime.Now;
                         if (job.Number.Length == 0 || job.Data.Length == 0) return "Missing number or file";
                         faxJobs.Add(job);
@@ -188,7 +149,7 @@ namespace Standin
                         return null;
                     case "getfile":
                     case "deletefile":
-                        FaxFile file = faxReceived.Find(f => f.Name == FaxGet(req, "FileName"));
+                        FaxFile file = faxReceived.Find(f => f.Name == Get(req, "FileName"));
                         if (file == null) return "No such file";
                         if (action.Equals("GetFile", StringComparison.OrdinalIgnoreCase))
                             reply.Add("Data: " + Convert.ToBase64String(file.Data));

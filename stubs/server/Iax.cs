@@ -13,10 +13,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 
 namespace Standin
 {
@@ -38,11 +36,9 @@ namespace Standin
 
         partial void StartIax()
         {
-            iaxListener = new TcpListener(IPAddress.Loopback, IaxPort);
-            iaxListener.Start();
             Pbx.Event += IaxOnEvent;
             Pbx.DeviceRinging += IaxOnRinging;
-            new Thread(IaxAccept) { IsBackground = true }.Start();
+            iaxListener = Listen(IaxPort, IaxRun);
         }
 
         partial void StopIax()
@@ -52,19 +48,6 @@ namespace Standin
             {
                 foreach (IaxSession s in new List<IaxSession>(iaxPeers.Values)) s.Client.Close();
             }
-        }
-
-        void IaxAccept()
-        {
-            try
-            {
-                while (true)
-                {
-                    TcpClient c = iaxListener.AcceptTcpClient();
-                    new Thread(delegate () { IaxRun(c); }) { IsBackground = true }.Start();
-                }
-            }
-            catch (Exception) { }
         }
 
         void IaxRun(TcpClient c)
@@ -77,7 +60,7 @@ namespace Standin
                 s.Writer = new StreamWriter(ns, new UTF8Encoding(false));
                 s.Writer.NewLine = "\r\n";
                 Dictionary<string, string> req;
-                while ((req = ReadFaxBlock(r)) != null)
+                while ((req = ReadBlock(r)) != null)
                 {
                     lock (Sync)
                     {
@@ -111,12 +94,12 @@ namespace Standin
         // Under Sync. Returns null on success (reply holds the extra lines), else the error message.
         string IaxAction(IaxSession s, Dictionary<string, string> req, List<string> reply)
         {
-            string action = FaxGet(req, "Action").ToLowerInvariant();
+            string action = Get(req, "Action").ToLowerInvariant();
             if (action == "register")
             {
                 IaxUnregister(s);
-                Device d = Pbx.DeviceByInterface("IAX2/" + FaxGet(req, "Username"));
-                if (d == null || d.Secret != FaxGet(req, "Secret")) return "Registration refused";
+                Device d = Pbx.DeviceByInterface("IAX2/" + Get(req, "Username"));
+                if (d == null || d.Secret != Get(req, "Secret")) return "Registration refused";
                 s.Device = d;
                 iaxPeers[d.No] = s;
                 Pbx.Register(d.No, true);
@@ -124,7 +107,7 @@ namespace Standin
                 return null;
             }
             if (s.Device == null) return "Not registered";
-            string channel = FaxGet(req, "Channel");
+            string channel = Get(req, "Channel");
             if (action != "dial" && action != "unregister")
             {
                 IaxSession owner;
@@ -136,7 +119,7 @@ namespace Standin
                     IaxUnregister(s);
                     return null;
                 case "dial":
-                    Channel c = Pbx.DeviceDial(s.Device.No, FaxGet(req, "Number"));
+                    Channel c = Pbx.DeviceDial(s.Device.No, Get(req, "Number"));
                     if (c == null) return "Call failed";
                     iaxChannels[c.Name] = s;
                     reply.Add("Channel: " + c.Name);
@@ -150,7 +133,7 @@ namespace Standin
                     Pbx.Hangup(channel);
                     return null;
                 case "dtmf":
-                    return Pbx.DeviceDtmf(s.Device.No, FaxGet(req, "Digit")) ? null : "No call up";
+                    return Pbx.DeviceDtmf(s.Device.No, Get(req, "Digit")) ? null : "No call up";
             }
             return "Invalid action";
         }

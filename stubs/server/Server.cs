@@ -1,13 +1,17 @@
+// Stand-in for the platform's servers (CTI, fax, IAX host, web services; not rebuilt here): the
+// parts share one Server, its data file, its ports and the lock Sync that guards all of its state.
+// Each part (Cti*, Fax*, Web*, Iax* files) starts and stops its own listener through the partial
+// methods below.
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Xml;
 
 namespace Standin
 {
-    /// <summary>
-    /// The stand-in's parts share one Server: its data file, its ports and the lock Sync that
-    /// guards all of its state. Each part (Cti*, Fax*, Web*, Iax* files) starts and stops its own
-    /// listener through the partial methods below.
-    /// </summary>
     public partial class Server
     {
         public readonly object Sync = new object();
@@ -39,6 +43,51 @@ namespace Standin
             StopIax();
             StopWeb();
             StopFax();
+        }
+
+        /// <summary>Listens on 127.0.0.1:port and serves each client on a thread of its own until the listener stops.</summary>
+        static TcpListener Listen(int port, Action<TcpClient> serve)
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, port);
+            l.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            l.Start();
+            new Thread(delegate ()
+            {
+                try
+                {
+                    while (true)
+                    {
+                        TcpClient c = l.AcceptTcpClient();
+                        new Thread(delegate () { serve(c); }) { IsBackground = true }.Start();
+                    }
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            return l;
+        }
+
+        /// <summary>The next "Key: Value" block (a blank line ends it); null when the stream ends.</summary>
+        internal static Dictionary<string, string> ReadBlock(TextReader r)
+        {
+            Dictionary<string, string> block = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            string line;
+            while ((line = r.ReadLine()) != null)
+            {
+                if (line.Length == 0)
+                {
+                    if (block.Count > 0) return block;
+                    continue;
+                }
+                int i = line.IndexOf(':');
+                if (i > 0) block[line.Substring(0, i).Trim()] = line.Substring(i + 1).TrimStart(' ');
+            }
+            return null;
+        }
+
+        static string Get(Dictionary<string, string> block, string key)
+        {
+            string v;
+            return block.TryGetValue(key, out v) ? v : "";
         }
 
         partial void LoadState();
