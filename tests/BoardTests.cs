@@ -83,6 +83,58 @@ namespace smartagent.Tests
         }
 
         [Fact]
+        public void TileMenuPicksUpTransfersSpiesPastesAndSendsToFax()
+        {
+            Ui.Run(() =>
+            {
+                using (Env env = new Env())
+                {
+                    Form_main f;
+                    UC_Extens board = Open(env, out f);
+                    UC_Extension t1 = board.allDeviceLists["8001"], t2 = board.allDeviceLists["8002"], t3 = board.allDeviceLists["8003"];
+                    Standin.Channel caller = env.Server.Pbx.IncomingCall("13900001111", "", "8002", "", "");
+                    Until(board, () => t2.intStatus == 8);
+
+                    // 代接: the agent's device (8001) takes the call ringing at 8002
+                    Ui.Call(t2, "代接ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Until(board, () => t1.intStatus == 1 && t2.intStatus == 0 && t1.linkChannel == caller.Name);
+
+                    // 询问转接 through the picker to 1002: the agent talks to 8002 first, then hangs up
+                    Ui.Call(t1, "转接ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Form_device_select sel = OpenForm<Form_device_select>();
+                    Ui.Field<ListView>(sel, "lv_device").Items.Cast<ListViewItem>().First(i => i.Text == "1002").Selected = true;
+                    Ui.Call(sel, "button_atxtran_Click", null, EventArgs.Empty);
+                    Assert.True(Ui.WaitFor(() => env.Server.Pbx.DeviceAnswer("8002")));
+                    Until(board, () => t1.intStatus == 1 && t2.intStatus == 1 && t2.linkChannel.StartsWith("IAX2/8001-"));
+                    env.Server.Pbx.DeviceHangup("8001");
+                    Until(board, () => t1.intStatus == 0 && t2.intStatus == 1 && t2.linkChannel == caller.Name);
+
+                    // 监听 on 8002: the agent's phone rings and, answered, listens to 1002
+                    Ui.Call(t2, "监听ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.StartsWith("摘机后开始监听1002与13900001111", Ui.Messages.Last());
+                    Assert.True(Ui.WaitFor(() => env.Server.Pbx.DeviceAnswer("8001")));
+                    Standin.Channel spy = env.Server.Pbx.Channels.Find(c => c.Device != null && c.Device.No == "8001");
+                    Assert.Equal("ChanSpy", spy.Application);
+                    Assert.Equal("1002", spy.Exten);
+                    env.Server.Pbx.DeviceHangup("8001");
+
+                    // 复制 the caller's number on 8002, 粘贴 it on idle 8003: 8003 calls it
+                    Ui.Call(t2, "复制ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Equal("已成功将号码13900001111复制到剪贴板!", Ui.Messages.Last());
+                    Ui.Call(t3, "粘贴ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.True(Ui.WaitFor(() => env.Server.Pbx.DeviceAnswer("8003")));
+                    Until(board, () => t3.intStatus == 1 && t3.linkPhoneno == "13900001111");
+
+                    // 转传真 on 8003: its party goes to the fax receiver, 8003 is hung up
+                    string party = t3.linkChannel;
+                    Ui.Call(t3, "转传真ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Until(board, () => t3.intStatus == 0);
+                    Assert.Equal("ReceiveFAX", env.Server.Pbx.FindChannel(party).Application);
+                }
+            });
+        }
+
+        [Fact]
         public void MissedCallIsCountedAndListed()
         {
             Ui.Run(() =>

@@ -204,7 +204,7 @@ namespace smartagent
             }
             AxLANRELIX ccic = this.form_main.get_cti_instance();
             this.Cursor = Cursors.AppStarting;
-            ccic.CTI_Axfer(this.uce.linkChannel, destination, this.uce.context, this.form_main.do_get_actionid());
+            ccic.CTI_Axfer(this.uce.channel, destination, this.uce.context, this.form_main.do_get_actionid());
             this.Cursor = Cursors.Arrow;
             ccic.CTI_FileLog(4, string.Format("话务台菜单询问转接:{0} ,{1} ,{2}", this.uce.user, this.uce.linkPhoneno, destination));
             this.Close();

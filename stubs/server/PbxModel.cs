@@ -429,9 +429,9 @@ namespace Standin
                 c.Held = null;
                 HangupOne(h, 16);
             }
-            else if (c.DialedBy != null && c.State != "Up" && Channels.Contains(c.DialedBy))
+            else if (c.DialedBy != null && c.State != "Up" && cause != 26 && Channels.Contains(c.DialedBy))
             {
-                // an unanswered leg ends: its caller gives up unless a queue keeps it
+                // an unanswered leg ends (not picked up): its caller gives up unless a queue keeps it
                 Channel caller = c.DialedBy;
                 if (caller.InQueue != null) Distribute(caller.InQueue);
                 else if (caller.Link == null && caller.Conf == null && caller.Application == "Dial") HangupOne(caller, cause);
@@ -687,6 +687,7 @@ namespace Standin
                     local.Account = account ?? "";
                     SetVars(local, variable);
                     Device d = FindDevice(num);
+                    foreach (Device u in Devices.Values) if (d == null && u.User == num && num != "none") d = u;
                     if (d != null)
                     {
                         // the number rings; answered, the call goes on to exten@context
@@ -853,13 +854,14 @@ namespace Standin
             }
         }
 
-        /// <summary>Pickup: the call ringing at exten is answered by the device with interface channel.</summary>
+        /// <summary>Pickup: the call ringing at exten (a device or its bound user) is answered by the device with interface channel.</summary>
         public string PickUp(string channel, string exten)
         {
             lock (Sync)
             {
                 Device me = DeviceByInterface(channel);
                 Device target = FindDevice(exten);
+                foreach (Device u in Devices.Values) if (target == null && u.User == exten && exten != "none") target = u;
                 if (me == null || target == null) return "Channel not available";
                 Channel ringing = null;
                 foreach (Channel c in Channels) if (c.Device == target && c.State == "Ringing") ringing = c;
