@@ -37,14 +37,15 @@ namespace smartagent.Tests
             utils.config_setkey(key, value);
         }
 
-        static readonly Random random = new Random();
+        static int nextPort = new Random().Next(20000, 28000);
 
-        // Below the system's ephemeral range, so no client socket of an earlier test holds it.
+        // Below the system's ephemeral range, so no client socket holds it, and never the same
+        // port twice in a run, so no earlier test's closed listener does either.
         static int FreePort()
         {
             while (true)
             {
-                int port = random.Next(20000, 32000);
+                int port = nextPort++;
                 try
                 {
                     TcpListener l = new TcpListener(IPAddress.Loopback, port);
