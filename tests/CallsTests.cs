@@ -63,6 +63,29 @@ namespace smartagent.Tests
             });
         }
 
+        [Fact]
+        public void AnotherChannelsHangupLeavesTheAgentsCall()
+        {
+            Ui.Run(() =>
+            {
+                using (Env env = new Env())
+                {
+                    Form_main f = Start();
+                    env.Server.Pbx.IncomingCall("13800000000", "", "8003", "", "");
+                    Assert.True(Ui.WaitFor(() => env.Server.Pbx.DeviceAnswer("8003")));
+                    Talk(env, f, "8002");
+                    Assert.True(env.Server.Pbx.DeviceHangup("8003"));
+                    ListView calls = Ui.Field<ListView>(f, "listView_calllist");
+                    Ui.Pump(500);
+                    Assert.Empty(calls.Items);
+                    Ui.Call(f, "tsb_hangup_Click", null, EventArgs.Empty);
+                    Assert.True(Ui.WaitFor(() => calls.Items.Count == 1 && Status(f).EndsWith("空闲")));
+                    Assert.Equal("8002", calls.Items[0].SubItems[1].Text);
+                    Assert.Equal("已接", calls.Items[0].SubItems[3].Text);
+                }
+            });
+        }
+
         static void Answer(string number)
         {
             Ui.Dialogs.Enqueue(d =>

@@ -385,8 +385,13 @@ namespace smartagent
 
         private void axLANRELIX1_OnHangup(object sender, AxDralaTro._DMVBCTIEvents_OnHangupEvent e)
         {
-            this.do_call_list();
-            this.do_lastcall_refresh();
+            // Only the agent's own channel (as in OnNewchannel) ends the current call.
+            bool own = e.valrivik_channel.ToUpper().StartsWith(utils.agent.dialinterface.ToUpper() + "-");
+            if (own)
+            {
+                this.do_call_list();
+                this.do_lastcall_refresh();
+            }
             this.axLANRELIX1.CTI_FileLog(4, string.Format("拆线事件: {0} ,原因 {1}({2})", e.valrivik_channel, e.valriVik_Cause, e.valriVik_Cause_txt));
             ListView view = this.listView_parklist;
             // Park list column 4 holds the parked channel. Only the first match is removed; the
@@ -417,21 +422,24 @@ namespace smartagent
                     break;
                 }
             }
-            // Resets the current-call fields so the next Dial or AgentCalled starts from empty
-            // values.
-            utils.callinfo.bridgechannel = "";
-            utils.callinfo.bridgeuniqueID = "";
-            utils.callinfo.callerid = "";
-            utils.callinfo.callidname = "";
-            // calltime is not reset here, so lastcalltime records the start of the call that just
-            // ended.
-            utils.callinfo.lastcalltime = utils.callinfo.calltime.ToString("yyyy-MM-dd HH:mm:ss");
-            utils.callinfo.channel = "";
-            utils.callinfo.did = "";
-            utils.callinfo.queueno = "";
-            utils.callinfo.uniqueID = "";
-            utils.callinfo.waittime = 0;
-            utils.callinfo.isanswered = false;
+            if (own)
+            {
+                // Resets the current-call fields so the next Dial or AgentCalled starts from empty
+                // values.
+                utils.callinfo.bridgechannel = "";
+                utils.callinfo.bridgeuniqueID = "";
+                utils.callinfo.callerid = "";
+                utils.callinfo.callidname = "";
+                // calltime is not reset here, so lastcalltime records the start of the call that just
+                // ended.
+                utils.callinfo.lastcalltime = utils.callinfo.calltime.ToString("yyyy-MM-dd HH:mm:ss");
+                utils.callinfo.channel = "";
+                utils.callinfo.did = "";
+                utils.callinfo.queueno = "";
+                utils.callinfo.uniqueID = "";
+                utils.callinfo.waittime = 0;
+                utils.callinfo.isanswered = false;
+            }
             this.uC_Extens_main.onHangup(e);
         }
 
