@@ -599,7 +599,7 @@ namespace smartagent
             if (tabControl_WEB.TabPages.Count > 0)
             {
                 WebBrowser WB = do_find_WebBrowser(this.tabControl_WEB, tabControl_WEB.SelectedIndex);
-                if (WB != null)
+                if (WB != null && WB.Url != null)
                 {
                     comboBox_url.Text = WB.Url.ToString();
                 }
@@ -941,7 +941,8 @@ namespace smartagent
                     WebBrowser TWB = do_find_WebBrowser(this.tabControl_WEB, tabControl_WEB.SelectedIndex);
                     if (TWB != null)
                     {
-                        TWB.ShowPropertiesDialog();
+                        try { TWB.ShowPropertiesDialog(); }
+                        catch (NotImplementedException) { } // Mono's WebBrowser has no properties dialog
                     }
                 }
             }
@@ -952,7 +953,8 @@ namespace smartagent
                     WebBrowser TWB = do_find_WebBrowser(this.tabControl_mvb2000, tabControl_mvb2000.SelectedIndex);
                     if (TWB != null)
                     {
-                        TWB.ShowPropertiesDialog();
+                        try { TWB.ShowPropertiesDialog(); }
+                        catch (NotImplementedException) { } // Mono's WebBrowser has no properties dialog
                     }
                 }
             }

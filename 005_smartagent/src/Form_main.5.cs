@@ -71,7 +71,7 @@ namespace smartagent
                     utils.agent.agentno,
                     null, null,0,do_get_actionid());
 
-                this.Cursor = Cursors.Arrow;
+                this.Cursor = Cursors.Default;
                 axLANRELIX1.CTI_FileLog(4, string.Format("手工拨号:{0} ,{1} ,{2}", phoneno,dialcmd, callerid));
             }
         }
@@ -593,7 +593,7 @@ namespace smartagent
             if (tabControl_mvb2000.TabPages.Count > 0)
             {
                 WebBrowser brow = do_find_WebBrowser(tabControl_mvb2000, tabControl_mvb2000.SelectedIndex);
-                if (brow != null)
+                if (brow != null && brow.Url != null)
                 {
                     comboBox_url.Text = brow.Url.ToString();
                 }
@@ -648,7 +648,7 @@ namespace smartagent
             this.Cursor = Cursors.AppStarting;
 
             axLANRELIX1.CTI_UnPark( utils.agent.dialinterface, parkexten,callerid,do_get_actionid());
-            this.Cursor = Cursors.Arrow;
+            this.Cursor = Cursors.Default;
             axLANRELIX1.CTI_FileLog(4, string.Format("取消驻留:{0} ,{1} ,{2}", parkexten, callerid,utils.agent.dialinterface));
 
         }

@@ -75,7 +75,7 @@ namespace smartagent
 			string vstr="FIRSTEXTCALLER="+utils.agent.agentno+"|MVB_CALLER ="+utils.agent.agentno+"|MVB_CALLEE="+PhoneNo+"|MVB_DIRECT=OUT";
 			string retstr= axLANRELIX1.CTI_Originate(utils.agent.dialinterface ,utils.agent.context ,PhoneNo ,"1" ,45000 ,callerid,vstr,utils.agent.agentno,null,null
 			,1 ,do_get_actionid());
-			Cursor=Cursors.Arrow;
+			Cursor=Cursors.Default;
 			axLANRELIX1.CTI_FileLog(4,string.Format("sma_dial 拨号:{0} ,{1} ,{2}",PhoneNo.Trim(),vstr,callerid ));
 			if (axLANRELIX1.CTI_GetResSuccess(retstr)==1)
 			{
