@@ -108,7 +108,7 @@ namespace smartagent.Tests
         }
 
         [Fact]
-        public void TheStoredPasswordIsAskedForAndAWrongOneIsRefused()
+        public void TheStoredPasswordIsAskedForAWrongOneIsRefusedAndClearingItOpensTheDialog()
         {
             Ui.Run(() =>
             {
@@ -127,6 +127,12 @@ namespace smartagent.Tests
                     Open(main, d => { opened = true; d.Close(); }, "wrong");
                     Assert.Contains("对不起，您输入的密码不正确!", Ui.Messages);
                     Assert.False(opened);
+
+                    // cleared: the default password at once, so the dialog opens directly
+                    Ui.Dialogs.Clear();  // the refused try left its handler queued
+                    Ui.Call(main, "清除设置密码ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Open(main, d => { opened = d is Form_set; d.Close(); });
+                    Assert.True(opened);
                 }
             });
         }

@@ -234,6 +234,10 @@ namespace smartagent.Tests
                     Assert.Equal("SmartAgent已最小化,未退出。", tray.BalloonTipText);
                     Tray(f, "tsmi_display");
                     Assert.True(f.Visible && !tray.Visible);
+                    f.Close();
+                    Ui.Call(f, "notifyIcon1_MouseClick", tray, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    Ui.Pump(200);
+                    Assert.Single(Ui.Field<TabControl>(f, "tabControl_WEB").TabPages);  // restored, not loaded again
 
                     Tray(f, "tsmi_about");
                     AboutBox about = Application.OpenForms.OfType<AboutBox>().Single();

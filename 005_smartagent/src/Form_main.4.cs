@@ -520,7 +520,6 @@ namespace smartagent
                     // The state is reset to Normal before hiding, so restoring from the tray
                     // brings back a normal window rather than a minimised one.
                     this.WindowState = FormWindowState.Normal;
-                    this.ShowInTaskbar = false;
                     notifyIcon1.Visible = true;
                     e.Cancel = true;
                     balloon_info("SmartAgent已最小化,未退出。", null);

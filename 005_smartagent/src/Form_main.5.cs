@@ -337,7 +337,6 @@ namespace smartagent
             {
           
                 this.WindowState = FormWindowState.Normal;
-                this.ShowInTaskbar = true;
                 this.Activate();
                 this.notifyIcon1.Visible = false;
                 // exitcode 0 marks a normal restore. The tray Exit item sets 2 just before
@@ -691,6 +690,7 @@ namespace smartagent
             // Stores the MD5 of the default password. The message below quotes the same value, so
             // keep the two in step.
             utils.config_setkey("password", utils.get_md5sum("123456"));
+            utils.basecfg.password = utils.get_md5sum("123456");
             MessageBox.Show("已经设置为默认密码(123456)!");
 
         }

@@ -762,7 +762,6 @@ namespace smartagent
             this.splitContainer_main.Name = "splitContainer_main";
             this.splitContainer_main.Panel1.Controls.Add(this.panel_webtab);
             this.splitContainer_main.Panel2.Controls.Add(this.panel_ctitab);
-            this.splitContainer_main.FixedPanel = System.Windows.Forms.FixedPanel.Panel2;
             this.splitContainer_main.Size = new System.Drawing.Size(1000, 597);
             this.splitContainer_main.SplitterDistance = 620;
             this.splitContainer_main.TabIndex = 0;

@@ -21,11 +21,18 @@ namespace smartagent
             foreach (Process temp in processes)
             {
                 // 根据进程名称过滤
-                if (temp.ProcessName ==
-                    Process.GetCurrentProcess().ProcessName)
+                try
                 {
-                    // 同个进程运行中的数量
-                    runningProcess++;
+                    if (temp.ProcessName ==
+                        Process.GetCurrentProcess().ProcessName)
+                    {
+                        // 同个进程运行中的数量
+                        runningProcess++;
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                    // The process exited while the list was read: it no longer counts.
                 }
             }
             // The count includes this process, so more than one means another process with the
