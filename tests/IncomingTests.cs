@@ -125,19 +125,20 @@ namespace smartagent.Tests
                     string appl = Path.Combine(env.Dir, "appl.sh");
                     File.WriteAllText(appl, "#!/bin/sh\ntouch '" + marker + "'\n");
                     System.Diagnostics.Process.Start("chmod", "+x " + appl).WaitForExit();
-                    utils.popurl1.url = page + "?n=$CALLERID&t=$CALLTYPE";
+                    utils.popurl1.url = page + "?n=$CALLERID&t=$CALLTYPE&m=$CALLERIDNAME";
                     utils.popurl1.poptype = "后台Get触发";
                     utils.popurl2.url = page + "?slot=2";
                     utils.popurl2.poptype = "后台Post触发";
                     utils.popscreen.poppstnin = true;
                     utils.popscreen.popextin = false;
                     utils.callinfo.callerid = "13800138000";
+                    utils.callinfo.callidname = "Li Lei";
 
                     // an outside call in with the switch on: both slots, GET and POST; the application starts
                     utils.callinfo.calltype = 1;
                     utils.popscreen.popappl = appl;
                     Ui.Call(f, "do_popupscreen", "深圳", "广东");
-                    Assert.Equal(new[] { "GET ?n=13800138000&t=1", "POST ?slot=2" }, pops.ToArray());
+                    Assert.Equal(new[] { "GET ?n=13800138000&t=1&m=Li%20Lei", "POST ?slot=2" }, pops.ToArray());
                     Assert.True(Ui.WaitFor(() => File.Exists(marker)));
 
                     // an internal call in with its switch off, then no URLs set: nothing is fetched

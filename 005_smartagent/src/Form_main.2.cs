@@ -996,9 +996,9 @@ namespace smartagent
 
             // Caller values are percent-encoded, so "+86 10" becomes "%2B86%2010". A null value
             // passed to string.Replace removes the placeholder.
-            popurl1 = popurl1.Replace("$CALLERID", do_escape_url_value(utils.callinfo.callerid));
-
             popurl1 = popurl1.Replace("$CALLERIDNAME", do_escape_url_value(utils.callinfo.callidname));
+
+            popurl1 = popurl1.Replace("$CALLERID", do_escape_url_value(utils.callinfo.callerid));
 
             popurl1 = popurl1.Replace("$DNID", do_escape_url_value(utils.callinfo.did));
 

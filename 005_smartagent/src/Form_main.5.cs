@@ -286,7 +286,9 @@ namespace smartagent
 
         private void tsb_meetme_Click(object sender, EventArgs e)
         {
-
+            Form_meetme formnew = new Form_meetme("");
+            formnew.AxLANRELIX = this.axLANRELIX1;
+            formnew.ShowDialog();
         }
 
         private void tsb_spy_Click(object sender, EventArgs e)
