@@ -185,6 +185,9 @@ namespace smartagent.Tests
                     Ui.Call(f, "tsm_voicemail_Click", null, EventArgs.Empty);
                     Assert.True(Ui.WaitFor(() => Ui.Field<ToolStripItem>(f, "tssl_voicemail").Text == "留言: 1"));
                     Assert.Null(Leg(env, "8004"));
+                    Talk(env, f, "8002");
+                    Ui.Call(f, "tsm_voicemail_Click", null, EventArgs.Empty);
+                    Assert.True(Ui.WaitFor(() => Ui.Field<ToolStripItem>(f, "tssl_voicemail").Text == "留言: 2"));
                 }
             });
         }

@@ -552,7 +552,7 @@ namespace Standin
                 Mailbox m;
                 if (!Mailboxes.TryGetValue(box, out m)) Mailboxes[box] = m = new Mailbox();
                 m.New++;
-                Emit("MessageWaiting", "Mailbox", box + "@default", "Waiting", 1, "New", m.New, "Old", m.Old);
+                Emit("MessageWaiting", "Mailbox", box + "@default", "Waiting", m.New, "New", m.New, "Old", m.Old);
                 HangupOne(c, 16);
             }
             else if (context == "ext-fax" || context == "from-pstn" || context == "qm")
