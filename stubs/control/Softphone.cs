@@ -40,6 +40,7 @@ namespace Stubs
         SynchronizationContext ui;
         TcpClient link;
         StreamWriter writer;
+        System.Threading.Timer refresher;
         readonly Dictionary<string, Dictionary<string, string>> responses = new Dictionary<string, Dictionary<string, string>>();
         int actionId, regId, selected;
         Line[] lines = new Line[0];
@@ -86,6 +87,7 @@ namespace Stubs
                         ret = 0;
                         break;
                     case "Shutdown":
+                        Refresh(null);
                         Close();
                         ret = 0;
                         break;
@@ -93,9 +95,10 @@ namespace Stubs
                         selected = (int)a[0];
                         break;
                     case "RegisterEx":
-                        ret = RegisterEx((string)a[0], (string)a[1], (string)a[2], (int)a[3]);
+                        ret = RegisterEx((string)a[0], (string)a[1], (string)a[2], (int)a[3], (int)a[4]);
                         break;
                     case "UnRegisterEx":
+                        Refresh(null);
                         ret = Request("Action: Unregister") != null ? 0 : -1;
                         break;
                     case "Dial":
@@ -122,10 +125,18 @@ namespace Stubs
             return new ReturnMessage(ret, a, a.Length, call.LogicalCallContext, call);
         }
 
-        int RegisterEx(string userID, string password, string hostName, int port)
+        // Like an IAX client, registers again every refresh seconds while the link to the host is down.
+        int RegisterEx(string userID, string password, string hostName, int port, int refresh)
         {
             int id = ++regId;
             user = userID;
+            Refresh(new System.Threading.Timer(delegate { if (writer == null) Register(id, userID, password, hostName, port); }, null, refresh * 1000, refresh * 1000));
+            Register(id, userID, password, hostName, port);
+            return id;
+        }
+
+        void Register(int id, string userID, string password, string hostName, int port)
+        {
             Close();
             try
             {
@@ -139,13 +150,12 @@ namespace Stubs
             {
                 Close();
                 Raise(delegate { sink.Registration(id, RegistrationRejected, 0, ex.Message); });
-                return id;
+                return;
             }
             Dictionary<string, string> r = Request("Action: Register\r\nUsername: " + userID + "\r\nSecret: " + password);
             bool ok = Success(r);
             string text = Get(r, "Message");
             Raise(delegate { sink.Registration(id, ok ? RegistrationAck : RegistrationRejected, 0, text); });
-            return id;
         }
 
         int Dial(string number)
@@ -289,6 +299,12 @@ namespace Stubs
         void Raise(SendOrPostCallback raise)
         {
             if (ui != null) ui.Post(delegate { if (sink != null) raise(null); }, null);
+        }
+
+        void Refresh(System.Threading.Timer next)
+        {
+            if (refresher != null) refresher.Dispose();
+            refresher = next;
         }
 
         void Close()
