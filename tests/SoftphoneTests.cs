@@ -102,6 +102,32 @@ namespace smartagent.Tests
         }
 
         [Fact]
+        public void EnterDialsTheBoxsNumberWhicheverKeypadButtonHasTheFocus()
+        {
+            Ui.Run(() =>
+            {
+                using (Env env = new Env())
+                {
+                    Form_iax phone;
+                    Form_main f = Start(env, out phone);
+                    Ui.Field<ToolStripItem>(f, "tsb_phone").PerformClick();
+                    Assert.True(Ui.WaitFor(() => Text(phone, "lb_state") == "已注册 8001"));
+                    Press(phone, "8");
+                    foreach (Keys k in new[] { Keys.D0, Keys.D0, Keys.D3 }) Key(phone, k);
+                    // the clicked button keeps the focus; Enter goes to it before the form's KeyUp
+                    Button eight = (Button)phone.Controls.Find("bt_8", true)[0];
+                    eight.Focus();
+                    Message m = Message.Create(eight.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                    eight.PreProcessMessage(ref m);
+                    Key(phone, Keys.Enter);
+                    Assert.True(Ui.WaitFor(() => env.Server.Pbx.ExtensionState("8003") == 8 && Text(phone, "lb_call") == "呼叫 8003"));
+                    Press(phone, "HangUp");
+                    Assert.True(Ui.WaitFor(() => env.Server.Pbx.Channels.Count == 0 && Status(f) == "IAX2/8001  空闲"));
+                }
+            });
+        }
+
+        [Fact]
         public void AWrongPasswordIsAFailedRegistration()
         {
             Ui.Run(() =>

@@ -152,6 +152,14 @@ namespace UCSP
             }
         }
 
+        /// <summary>
+        /// Enter is the dial key (KeyUpEvent): a keypad button holding the focus must not take it as a click.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return keyData == Keys.Enter || base.ProcessDialogKey(keyData);
+        }
+
         private Button key_button(KeyEventArgs e)
         {
             string k = null;
