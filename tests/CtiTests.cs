@@ -89,6 +89,7 @@ namespace smartagent.Tests
                 {
                     Form_main f = Ui.Track(new Form_main());
                     Assert.True(Login(f));
+                    Assert.True((bool)Ui.Call(f, "do_fax_login", false));
                     Ui.Call(env.Server, "StopCti");
                     // six failed pings: the relogin fails while the server is away
                     for (int i = 0; i < 6; i++) Ui.Call(f, "timer2_Tick", null, EventArgs.Empty);
@@ -98,6 +99,10 @@ namespace smartagent.Tests
                     for (int i = 0; i < 6; i++) Ui.Call(f, "timer2_Tick", null, EventArgs.Empty);
                     Assert.True(utils.cti.islogin);
                     Assert.Equal("IAX2/8001  空闲", Ui.Field<ToolStripItem>(f, "tssl_status").Text);
+                    // the fax session, freed with the old CTI session, is logged in again
+                    env.Server.ReceiveFax("13900001111", "TSI", new byte[] { 1 });
+                    Ui.Call(f, "refresh_fax_list");
+                    Assert.Single(Ui.Field<ListView>(f, "lv_faxr").Items);
                 }
             });
         }

@@ -477,6 +477,10 @@ namespace smartagent
                 {
                     this.balloon_info("重新建立CTI连接成功!");
                     axLANRELIX1.CTI_FileLog(3, "重新建立CTI连接成功.");
+                    if (utils.fax.useit)
+                    {
+                        do_fax_login(true);
+                    }
                 }
                 else
                 {
