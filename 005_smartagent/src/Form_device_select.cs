@@ -312,7 +312,7 @@ namespace smartagent
             AxLANRELIX ccic = this.form_main.get_cti_instance();
             ccic.CTI_Redirect(this.uce.channel, this.uce.linkChannel, meetmeno.ToString(), "custom-dynamicmeetme", "1", this.form_main.do_get_actionid());
             //发起向对方呼叫
-            string sextdata = string.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, destination);
+            string sextdata = string.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, destination);
             ccic.CTI_Originate("Local/" + destination + "@" + utils.agent.context, "custom-dynamicmeetme", meetmeno.ToString(),
                 "1", 45000, utils.agent.outboundcallerid, sextdata, utils.agent.agentno, null, null, 1, this.form_main.do_get_actionid());
             
@@ -346,7 +346,7 @@ namespace smartagent
                 ccic.CTI_Redirect(this.uce.channel, this.uce.linkChannel, meetmeno.ToString(), "custom-dynamicmeetme", "1", this.form_main.do_get_actionid());
                 totalcall = 2;
             }
-            string sextdata = string.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, destination);
+            string sextdata = string.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, destination);
             ccic.CTI_Originate("Local/" + destination + "@" + utils.agent.context, "custom-dynamicmeetme", meetmeno.ToString(),
                     "1", 45000, utils.agent.outboundcallerid, sextdata, utils.agent.agentno, null, null, 1, this.form_main.do_get_actionid());
             ccic.CTI_FileLog(4, string.Format("话务台会议:{0} ,{1} ,{2}", utils.agent.agentno, sextdata, destination));
@@ -358,7 +358,7 @@ namespace smartagent
                 // Skips a row equal to the typed destination so it is not dialled twice.
                 if (!number.Equals(destination))
                 {
-                    sextdata = string.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, number);
+                    sextdata = string.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, number);
                     ccic.CTI_Originate("Local/" + number + "@" + utils.agent.context, "custom-dynamicmeetme", meetmeno.ToString(),
                     "1", 45000, utils.agent.outboundcallerid, sextdata, utils.agent.agentno, null, null, 1, this.form_main.do_get_actionid());
                     ccic.CTI_FileLog(4, string.Format("话务台会议:{0} ,{1} ,{2}", utils.agent.agentno, sextdata, number));

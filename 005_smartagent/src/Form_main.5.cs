@@ -55,7 +55,7 @@ namespace smartagent
 
                 // Pipe-separated channel variables passed with the call: agent number as caller,
                 // typed number as callee, direction OUT.
-                dialcmd = string.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT",
+                dialcmd = string.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT",
                     utils.agent.agentno, phoneno);
 
                 // This call blocks the form until the platform answers. The 45000 is a timeout in

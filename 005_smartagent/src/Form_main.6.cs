@@ -72,7 +72,7 @@ namespace smartagent
 			// The busy cursor covers the blocking originate call and is restored whatever the
 			// result.
 			Cursor=Cursors.AppStarting;
-			string vstr="FIRSTEXTCALLER="+utils.agent.agentno+"|MVB_CALLER ="+utils.agent.agentno+"|MVB_CALLEE="+PhoneNo+"|MVB_DIRECT=OUT";
+			string vstr="FIRSTEXTCALLER="+utils.agent.agentno+"|MVB_CALLER="+utils.agent.agentno+"|MVB_CALLEE="+PhoneNo+"|MVB_DIRECT=OUT";
 			string retstr= axLANRELIX1.CTI_Originate(utils.agent.dialinterface ,utils.agent.context ,PhoneNo ,"1" ,45000 ,callerid,vstr,utils.agent.agentno,null,null
 			,1 ,do_get_actionid());
 			Cursor=Cursors.Default;

@@ -798,7 +798,7 @@ namespace smartagent
                     }
 
                     this.Cursor = Cursors.AppStarting;
-                    String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, user);
+                    String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, user);
 
                     cti.CTI_Originate(utils.agent.dialinterface, utils.agent.context, user, "1", 45000, dn,
                         usepara, utils.agent.agentno, null, null, 0, pform.do_get_actionid());
@@ -882,7 +882,7 @@ namespace smartagent
 
 
                     this.Cursor = Cursors.AppStarting;
-                    String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, user);
+                    String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, user);
 
                     cti.CTI_Originate(utils.agent.dialinterface, utils.agent.context, user, "1", 45000, dn,
                         usepara, utils.agent.agentno, null, null, 1, pform.do_get_actionid());
@@ -1134,7 +1134,7 @@ namespace smartagent
                         //如果被拖拽节点是空闲则表示拨打
                         this.Cursor = Cursors.AppStarting;
 
-                        String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}", draguc.user, user);
+                        String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}", draguc.user, user);
                         cti.CTI_Originate(draguc.dial, draguc.context, user, "1", 45000, dn,
                             usepara, draguc.user, null, null, 1, pform.do_get_actionid());
                         this.Cursor = Cursors.Arrow;
@@ -1183,7 +1183,7 @@ namespace smartagent
                     Form_main pform = (Form_main)this.ParentForm;
                     AxDralaTro.AxLANRELIX cti = pform.get_cti_instance();
                     this.Cursor = Cursors.AppStarting;
-                    String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}", this.user, dn);
+                    String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}", this.user, dn);
                     cti.CTI_Originate(this.dial, this.context, dn, "1", 45000, "", usepara, this.user,
                         null, null, 1, pform.do_get_actionid());
                     this.Cursor = Cursors.Arrow;
@@ -1445,7 +1445,7 @@ namespace smartagent
                             AxDralaTro.AxLANRELIX cti = pform.get_cti_instance();
 
                             this.Cursor = Cursors.AppStarting;
-                            String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", user, phone);
+                            String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", user, phone);
 
                             cti.CTI_Originate(this.dial, context, phone, "1", 45000, user,
                                 usepara, user, null, null, 1, pform.do_get_actionid());
@@ -1471,7 +1471,7 @@ namespace smartagent
                             cti.CTI_Redirect(this.channel, this.linkChannel, n.ToString(), "custom-dynamicmeetme", "1",
                                 pform.do_get_actionid());
 
-                            String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER ={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, phone);
+                            String usepara = String.Format("FIRSTEXTCALLER={0}|MVB_CALLER={0}|MVB_CALLEE={1}|MVB_DIRECT=OUT", utils.agent.agentno, phone);
 
                             // The pasted number is wrapped as "Local/<number>@<agent context>" and
                             // dialled into room n. For example, phone "13800" with context
