@@ -178,9 +178,15 @@ namespace smartagent.Tests
                         C<TextBox>(d, "tb_funcname").Text = "工单系统";
                         C<TextBox>(d, "tb_url").Text = "http://127.0.0.1/x.php";
                         C<Button>(d, "bt_change").PerformClick();
+                        // a missing field of the integrated login keeps the form open with its edits
+                        C<TabControl>(d, "tabControl_webapi").SelectedTab = C<TabPage>(d, "tabPage_wepapi1");
+                        C<CheckBox>(d, "cbx_rpt").Checked = true;
+                        C<TextBox>(d, "tbrpt_user").Text = "";
+                        C<Button>(d, "btrpt_save").PerformClick();
+                        Assert.True(d.Visible);
                         d.Close();
                     });
-                    Assert.Equal(new[] { "请输入正确的平台端口!", "请输入正确的传真端口!", "请点击列表选择数据" }, Ui.Messages.ToArray());
+                    Assert.Equal(new[] { "请输入正确的平台端口!", "请输入正确的传真端口!", "请点击列表选择数据", "请输入平台用户名!" }, Ui.Messages.ToArray());
                     Assert.Equal(before, File.ReadAllBytes(utils.cfgfile));
                 }
             });

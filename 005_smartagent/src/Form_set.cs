@@ -158,6 +158,7 @@ namespace smartagent
     private Button bt_ctiuserlog;
     private TextBox tb_userlogfile;
     private Label label35;
+    private bool webapi1_valid = true;
 		public Form_set()
 		{
 			//
@@ -2440,8 +2441,8 @@ namespace smartagent
     private void do_save_webapi1()
     {
 			//更新集成参数
-      utils.webapi.useit = cbx_rpt.Checked;
-			// useit is stored first. The four required-field checks apply only while integrated
+      webapi1_valid = false;
+			// useit is stored after the checks. The four required-field checks apply only while integrated
 			// login is enabled, so with it disabled empty values are stored as they are.
 			if (tbrpt_user.Text.Length==0 && cbx_rpt.Checked)
 			{
@@ -2476,6 +2477,8 @@ namespace smartagent
       }
       else
         utils.webapi.mvbhomepage = tb_mvbhomepage.Text;
+      utils.webapi.useit = cbx_rpt.Checked;
+      webapi1_valid = true;
 
       if (utils.cfg_save("webapi")) 
 			{
@@ -2532,6 +2535,7 @@ namespace smartagent
     {
       // Only the inner tab currently shown is saved. The names compared here must match the
       // designer's Name strings exactly, including "tabPage_wepapi1".
+      webapi1_valid = true;
       if (tabControl_webapi.TabPages[tabControl_webapi.SelectedIndex].Name == "tabPage_wepapi1")
       {
         do_save_webapi1();
@@ -2540,8 +2544,8 @@ namespace smartagent
       {
         do_save_webapi2();
       }
-      // The form closes even when do_save_webapi1 returned early on a missing field.
-      if (sender != null)
+      // The form stays open when do_save_webapi1 returned early on a missing field.
+      if (sender != null && webapi1_valid)
       {
         //直接保存，未使用应用才关闭 窗口
         Close();
