@@ -52,7 +52,7 @@ namespace smartagent
 		private TableLayoutPanel tableLayoutPanel3;
 		private Label label_sum2;
 
-		public Dictionary<string,string> allDialLists = new Dictionary<string,string>();
+		public Dictionary<string,string> allDialLists = new Dictionary<string,string>(StringComparer.OrdinalIgnoreCase);
 		public Dictionary<string,UC_Extension> allDeviceLists = new Dictionary<string,UC_Extension>();
 		
 		public UC_Extens():base()
@@ -122,8 +122,8 @@ namespace smartagent
 				
 				// 向队列添加
 				if (allDialLists.ContainsKey(dial.ToUpper()) == false) {
-					// Dial keys are stored upper-cased, while getUceByChannel and getUceByDial
-					// look up the text as given. If two devices share a dial, the first one keeps
+					// Dial keys are stored upper-cased and matched without regard to case by
+					// getUceByChannel and getUceByDial. If two devices share a dial, the first one keeps
 					// it.
 					allDialLists.Add(dial.ToUpper(), deviceno);
 				}
@@ -934,8 +934,8 @@ namespace smartagent
 				string srcuniqueid = utils.get_xmlvalue(row, "srcuniqueid");
 				string dstuniqueid = utils.get_xmlvalue(row, "dstuniqueid");
 				string linktime = utils.get_xmlvalue(row, "linktime");
-				string srcchannelPrefix = srcchannel.Substring(0,srcchannel.IndexOf('-'));
-				string dstchannelPrefix = dstchannel.Substring(0,dstchannel.IndexOf('-'));
+				string srcchannelPrefix = srcchannel.IndexOf('-') > 0 ? srcchannel.Substring(0,srcchannel.IndexOf('-')) : srcchannel;
+				string dstchannelPrefix = dstchannel.IndexOf('-') > 0 ? dstchannel.Substring(0,dstchannel.IndexOf('-')) : dstchannel;
 				String dialExten = "";
 				
 				// The source side is marked outgoing and the destination side incoming. Each holds
@@ -1064,7 +1064,7 @@ namespace smartagent
 			Form_main f = (Form_main) this.ParentForm;
 			AxDralaTro.AxLANRELIX cti = f.get_cti_instance();
 			label_status.Text = "获取动态绑定号码";
-			foreach (KeyValuePair<string, UC_Extension> entry in allDeviceLists) {
+			foreach (KeyValuePair<string, UC_Extension> entry in allDeviceLists.ToList()) {
 				// Only adhoc devices are queried, with one request each per tick. A failed request
 				// keeps the previous user.
 				if(entry.Value.deviceType.Equals("adhoc")){
@@ -1139,7 +1139,7 @@ namespace smartagent
 			// list.
 			utils.config_setkey("operatorIndexColorPlan",comboBox_color.SelectedIndex.ToString());
 			string cplan = comboBox_color.Text;
-			foreach (KeyValuePair<string, UC_Extension> entry in allDeviceLists) {
+			foreach (KeyValuePair<string, UC_Extension> entry in allDeviceLists.ToList()) {
 				entry.Value.setColorPlan(cplan);
 				Application.DoEvents();
 			}
