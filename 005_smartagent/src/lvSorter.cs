@@ -21,12 +21,12 @@ namespace smartagent
 			ListViewItem itemX=x as ListViewItem;
 			ListViewItem itemY=y as ListViewItem;
 			int ai,bi;
-			// If either cell fails to parse, both become 0, so numeric mode treats the pair as
-			// equal.
+			// A cell that fails to parse counts as 0 on its own, so numeric mode orders it as
+			// the value 0.
 			try
 			{
-				ai=int.Parse(itemX.SubItems[_columnIndex].Text);
-				bi=int.Parse(itemY.SubItems[_columnIndex].Text);
+				int.TryParse(itemX.SubItems[_columnIndex].Text, out ai);
+				int.TryParse(itemY.SubItems[_columnIndex].Text, out bi);
 			}
 			catch
 			{
