@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -76,6 +77,23 @@ namespace smartagent.Tests
                     Form_main f = Ui.Track(new Form_main());
                     Assert.False(Login(f));
                     Assert.Contains("查询设备9999的拨号接口失败!", Ui.Messages);
+                }
+            });
+        }
+
+        [Fact]
+        public void DamagedSettingsFileOpensTheWindowLoggedOut()
+        {
+            Ui.Run(() =>
+            {
+                using (Env env = new Env())
+                {
+                    File.WriteAllText(utils.cfgfile, "<configuration><appSettings><<");
+                    Form_main f = Ui.Track(new Form_main());
+                    f.Show();
+                    Assert.True(f.Visible);
+                    Assert.False(utils.cti.islogin);
+                    Assert.Contains("CTI参数设置不完整!", Ui.Messages);
                 }
             });
         }

@@ -71,19 +71,19 @@ namespace smartagent
 			// Values other than YES and NO keep the designer defaults: idle and in-use checked,
 			// offline unchecked. Changing Checked here raises CheckedChanged, which writes the key
 			// back; no devices exist yet, so nothing gets hidden.
-			if(idle.Equals("YES")){
+			if("YES".Equals(idle)){
 				checkBox_idle.Checked = true;
-			}else if(idle.Equals("NO")){
+			}else if("NO".Equals(idle)){
 				checkBox_idle.Checked = false;
 			}
-			if(offline.Equals("YES")){
+			if("YES".Equals(offline)){
 				checkBox_offline.Checked = true;
-			}else if(offline.Equals("NO")){
+			}else if("NO".Equals(offline)){
 				checkBox_offline.Checked = false;
 			}
-			if(use.Equals("YES")){
+			if("YES".Equals(use)){
 				checkBox_use.Checked = true;
-			}else if(use.Equals("NO")){
+			}else if("NO".Equals(use)){
 				checkBox_use.Checked = false;
 			}
 			

@@ -94,7 +94,15 @@ namespace UCSP
         {
             ExeConfigurationFileMap map = new ExeConfigurationFileMap();
             map.ExeConfigFilename = ConfigFileName;
-            KeyValueConfigurationCollection cfg = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).AppSettings.Settings;
+            KeyValueConfigurationCollection cfg = new KeyValueConfigurationCollection();
+            try
+            {
+                cfg = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).AppSettings.Settings;
+            }
+            catch (ConfigurationErrorsException)
+            {
+                // A damaged settings file leaves every value at its default.
+            }
             HostName = cfg_string(cfg, "iax2ip", HostName);
             RemotePort = cfg_int(cfg, "iax2port", RemotePort);
             UserID = cfg_string(cfg, "iax2user", UserID);

@@ -1191,13 +1191,13 @@ namespace smartagent
                 return false;
             }
 
-            if (cti.ip.Length == 0 || cti.pass.Length == 0 || cti.user.Length == 0 || cti.pass.Length == 0 || cti.port == 0)
+            if (string.IsNullOrEmpty(cti.ip) || string.IsNullOrEmpty(cti.pass) || string.IsNullOrEmpty(cti.user) || string.IsNullOrEmpty(cti.pass) || cti.port == 0)
             {
                 MessageBox.Show("CTI参数设置不完整!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 
-            if (agent.agentno.Length == 0 || agent.deviceno.Length == 0)
+            if (string.IsNullOrEmpty(agent.agentno) || string.IsNullOrEmpty(agent.deviceno))
             {
                 MessageBox.Show("工号或设备号未设置!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
