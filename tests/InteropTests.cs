@@ -16,10 +16,10 @@ namespace smartagent.Tests
                 new AxLANRELIXEventMulticaster(ax).OnLink(7, "SIP/8001-1", "SIP/8002-2", "u1", "u2", "8001", "8002");
                 Assert.NotNull(seen);
                 Assert.Equal(7, seen.id);
-                Assert.Equal("SIP/8001-1", seen.valriVik_Channel1);
-                Assert.Equal("SIP/8002-2", seen.valriVik_Channel2);
-                Assert.Equal("u2", seen.valriVik_Uniqueid2);
-                Assert.Equal("8001", seen.valriVik_CallerID1);
+                Assert.Equal("SIP/8001-1", seen.Channel1);
+                Assert.Equal("SIP/8002-2", seen.Channel2);
+                Assert.Equal("u2", seen.Uniqueid2);
+                Assert.Equal("8001", seen.CallerID1);
             });
         }
     }

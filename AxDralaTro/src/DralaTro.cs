@@ -8,56 +8,56 @@ namespace AxDralaTro {
 /// </summary>
 public class _DMVBCTIEvents_OnOriginateFailureEvent {
 public int id;
-public string valriVik_Privilege;
+public string Privilege;
 /// <summary>
-/// Two prefixes occur, valrivik_ and valriVik_. C# names are case-sensitive, so they are distinct
+/// Two prefixes occur,  and . C# names are case-sensitive, so they are distinct
 /// identifiers. Across the file, the channel, context, extension, priority, application,
 /// accountcode and timeout fields use the all-lower form, and the rest use the mixed form.
 /// </summary>
-public string valrivik_channel;
-public string valrivik_context;
-public string valriVik_Exten;
+public string channel;
+public string context;
+public string Exten;
 /// <summary>
 /// Reason is an int kept as received, with no range check.
 /// </summary>
-public int valriVik_Reason;
-public string valriVik_Uniqueid;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnOriginateFailureEvent(int id, string valriVik_Privilege, string valrivik_channel, string valrivik_context, string valriVik_Exten, int valriVik_Reason, string valriVik_Uniqueid, string valriVik_ActionID) {
+public int Reason;
+public string Uniqueid;
+public string ActionID;
+public _DMVBCTIEvents_OnOriginateFailureEvent(int id, string Privilege, string channel, string context, string Exten, int Reason, string Uniqueid, string ActionID) {
 this.id = id;
-this.valriVik_Privilege = valriVik_Privilege;
-this.valrivik_channel = valrivik_channel;
-this.valrivik_context = valrivik_context;
-this.valriVik_Exten = valriVik_Exten;
-this.valriVik_Reason = valriVik_Reason;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
-this.valriVik_ActionID = valriVik_ActionID;
+this.Privilege = Privilege;
+this.channel = channel;
+this.context = context;
+this.Exten = Exten;
+this.Reason = Reason;
+this.Uniqueid = Uniqueid;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnQueueCallerAbandonEvent {
 public int id;
-public string valriVik_Queue;
-public string valrivik_channel;
-public string valriVik_Uniqueid;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
+public string Queue;
+public string channel;
+public string Uniqueid;
+public string Callerid;
+public string CalleridName;
 /// <summary>
 /// Position and OriginalPosition are stored independently. Nothing here relates them or checks
 /// their order or sign.
 /// </summary>
-public int valriVik_Position;
-public int valriVik_OriginalPosition;
-public int valriVik_HoldTime;
-public _DMVBCTIEvents_OnQueueCallerAbandonEvent(int id, string valriVik_Queue, string valrivik_channel, string valriVik_Uniqueid, string valriVik_Callerid, string valriVik_CalleridName, int valriVik_Position, int valriVik_OriginalPosition, int valriVik_HoldTime) {
+public int Position;
+public int OriginalPosition;
+public int HoldTime;
+public _DMVBCTIEvents_OnQueueCallerAbandonEvent(int id, string Queue, string channel, string Uniqueid, string Callerid, string CalleridName, int Position, int OriginalPosition, int HoldTime) {
 this.id = id;
-this.valriVik_Queue = valriVik_Queue;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
-this.valriVik_Position = valriVik_Position;
-this.valriVik_OriginalPosition = valriVik_OriginalPosition;
-this.valriVik_HoldTime = valriVik_HoldTime;
+this.Queue = Queue;
+this.channel = channel;
+this.Uniqueid = Uniqueid;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
+this.Position = Position;
+this.OriginalPosition = OriginalPosition;
+this.HoldTime = HoldTime;
 }
 }
 /// <summary>
@@ -65,23 +65,23 @@ this.valriVik_HoldTime = valriVik_HoldTime;
 /// cannot treat it like the others.
 /// </summary>
 public class _DMVBCTIEvents_OnFAXMsgEvent {
-public string valriVik_FAXMSG;
-public _DMVBCTIEvents_OnFAXMsgEvent(string valriVik_FAXMSG) {
-this.valriVik_FAXMSG = valriVik_FAXMSG;
+public string FAXMSG;
+public _DMVBCTIEvents_OnFAXMsgEvent(string FAXMSG) {
+this.FAXMSG = FAXMSG;
 }
 }
 public class _DMVBCTIEvents_OnHintEvent {
 public int id;
-public string valrivik_channel;
-public string valrivik_extension;
-public string valriVik_State;
-public string valriVik_Watcher;
-public _DMVBCTIEvents_OnHintEvent(int id, string valrivik_channel, string valrivik_extension, string valriVik_State, string valriVik_Watcher) {
+public string channel;
+public string extension;
+public string State;
+public string Watcher;
+public _DMVBCTIEvents_OnHintEvent(int id, string channel, string extension, string State, string Watcher) {
 this.id = id;
-this.valrivik_channel = valrivik_channel;
-this.valrivik_extension = valrivik_extension;
-this.valriVik_State = valriVik_State;
-this.valriVik_Watcher = valriVik_Watcher;
+this.channel = channel;
+this.extension = extension;
+this.State = State;
+this.Watcher = Watcher;
 }
 }
 public class _DMVBCTIEvents_OnHintCompleteEvent {
@@ -89,154 +89,154 @@ public int id;
 /// <summary>
 /// Nums is stored as given, and zero or negative values are not rejected.
 /// </summary>
-public int valriVik_Nums;
-public _DMVBCTIEvents_OnHintCompleteEvent(int id, int valriVik_Nums) {
+public int Nums;
+public _DMVBCTIEvents_OnHintCompleteEvent(int id, int Nums) {
 this.id = id;
-this.valriVik_Nums = valriVik_Nums;
+this.Nums = Nums;
 }
 }
 public class _DMVBCTIEvents_OnNewcalleridEvent {
 public int id;
-public string valrivik_channel;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
-public string valriVik_Uniqueid;
-public string valriVik_CID_CallingPres;
-public _DMVBCTIEvents_OnNewcalleridEvent(int id, string valrivik_channel, string valriVik_Callerid, string valriVik_CalleridName, string valriVik_Uniqueid, string valriVik_CID_CallingPres) {
+public string channel;
+public string Callerid;
+public string CalleridName;
+public string Uniqueid;
+public string CID_CallingPres;
+public _DMVBCTIEvents_OnNewcalleridEvent(int id, string channel, string Callerid, string CalleridName, string Uniqueid, string CID_CallingPres) {
 this.id = id;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
-this.valriVik_CID_CallingPres = valriVik_CID_CallingPres;
+this.channel = channel;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
+this.Uniqueid = Uniqueid;
+this.CID_CallingPres = CID_CallingPres;
 }
 }
 public class _DMVBCTIEvents_OnNewchannelEvent {
 public int id;
-public string valrivik_channel;
-public string valriVik_State;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
-public string valriVik_Uniqueid;
-public _DMVBCTIEvents_OnNewchannelEvent(int id, string valrivik_channel, string valriVik_State, string valriVik_Callerid, string valriVik_CalleridName, string valriVik_Uniqueid) {
+public string channel;
+public string State;
+public string Callerid;
+public string CalleridName;
+public string Uniqueid;
+public _DMVBCTIEvents_OnNewchannelEvent(int id, string channel, string State, string Callerid, string CalleridName, string Uniqueid) {
 this.id = id;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_State = valriVik_State;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
+this.channel = channel;
+this.State = State;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
+this.Uniqueid = Uniqueid;
 }
 }
 public class _DMVBCTIEvents_OnNewextenEvent {
 public int id;
-public string valrivik_channel;
-public string valrivik_context;
-public string valrivik_extension;
-public string valrivik_priority;
-public string valrivik_application;
-public string valriVik_AppData;
+public string channel;
+public string context;
+public string extension;
+public string priority;
+public string application;
+public string AppData;
 /// <summary>
 /// This holder carries CalleridName but no Callerid, unlike OnNewchannelEvent and
 /// OnNewcalleridEvent. Code expecting both must cope with the number being absent.
 /// </summary>
-public string valriVik_CalleridName;
-public string valriVik_Uniqueid;
-public _DMVBCTIEvents_OnNewextenEvent(int id, string valrivik_channel, string valrivik_context, string valrivik_extension, string valrivik_priority, string valrivik_application, string valriVik_AppData, string valriVik_CalleridName, string valriVik_Uniqueid) {
+public string CalleridName;
+public string Uniqueid;
+public _DMVBCTIEvents_OnNewextenEvent(int id, string channel, string context, string extension, string priority, string application, string AppData, string CalleridName, string Uniqueid) {
 this.id = id;
-this.valrivik_channel = valrivik_channel;
-this.valrivik_context = valrivik_context;
-this.valrivik_extension = valrivik_extension;
-this.valrivik_priority = valrivik_priority;
-this.valrivik_application = valrivik_application;
-this.valriVik_AppData = valriVik_AppData;
-this.valriVik_CalleridName = valriVik_CalleridName;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
+this.channel = channel;
+this.context = context;
+this.extension = extension;
+this.priority = priority;
+this.application = application;
+this.AppData = AppData;
+this.CalleridName = CalleridName;
+this.Uniqueid = Uniqueid;
 }
 }
 public class _DMVBCTIEvents_OnParkedCallEvent {
 public int id;
-public string valriVik_Exten;
-public string valrivik_channel;
-public string valriVik_From;
+public string Exten;
+public string channel;
+public string From;
 /// <summary>
 /// Among the parking holders, only this one has a timeout. OnUnParkedCallEvent keeps From but no
 /// timeout, and OnParkedCallGiveUpEvent has neither.
 /// </summary>
-public int valrivik_timeout;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnParkedCallEvent(int id, string valriVik_Exten, string valrivik_channel, string valriVik_From, int valrivik_timeout, string valriVik_Callerid, string valriVik_CalleridName, string valriVik_ActionID) {
+public int timeout;
+public string Callerid;
+public string CalleridName;
+public string ActionID;
+public _DMVBCTIEvents_OnParkedCallEvent(int id, string Exten, string channel, string From, int timeout, string Callerid, string CalleridName, string ActionID) {
 this.id = id;
-this.valriVik_Exten = valriVik_Exten;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_From = valriVik_From;
-this.valrivik_timeout = valrivik_timeout;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
-this.valriVik_ActionID = valriVik_ActionID;
+this.Exten = Exten;
+this.channel = channel;
+this.From = From;
+this.timeout = timeout;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnParkedCallsCompleteEvent {
 public int id;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnParkedCallsCompleteEvent(int id, string valriVik_ActionID) {
+public string ActionID;
+public _DMVBCTIEvents_OnParkedCallsCompleteEvent(int id, string ActionID) {
 this.id = id;
-this.valriVik_ActionID = valriVik_ActionID;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnParkedCallGiveUpEvent {
 public int id;
-public string valriVik_Exten;
-public string valrivik_channel;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
-public _DMVBCTIEvents_OnParkedCallGiveUpEvent(int id, string valriVik_Exten, string valrivik_channel, string valriVik_Callerid, string valriVik_CalleridName) {
+public string Exten;
+public string channel;
+public string Callerid;
+public string CalleridName;
+public _DMVBCTIEvents_OnParkedCallGiveUpEvent(int id, string Exten, string channel, string Callerid, string CalleridName) {
 this.id = id;
-this.valriVik_Exten = valriVik_Exten;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
+this.Exten = Exten;
+this.channel = channel;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
 }
 }
 public class _DMVBCTIEvents_OnPeerEntryEvent {
 public int id;
-public string valriVik_Channeltype;
-public string valriVik_ObjectName;
-public string valriVik_ChanObjectType;
-public string valriVik_IPaddress;
-public string valriVik_Mask;
+public string Channeltype;
+public string ObjectName;
+public string ChanObjectType;
+public string IPaddress;
+public string Mask;
 /// <summary>
 /// IPaddress, Mask and IPport are all kept as text and never parsed here. A consumer that needs a
 /// numeric port must parse it and handle failure.
 /// </summary>
-public string valriVik_IPport;
-public string valriVik_Dynamic;
-public string valriVik_Natsupport;
-public string valriVik_ACL;
-public string valriVik_Trunk;
-public string valriVik_Encrypt;
-public string valriVik_Status;
-public string valriVik_ActionID;
+public string IPport;
+public string Dynamic;
+public string Natsupport;
+public string ACL;
+public string Trunk;
+public string Encrypt;
+public string Status;
+public string ActionID;
 /// <summary>
 /// All thirteen arguments after id are strings, so the compiler cannot detect a misordered call.
 /// Named arguments at call sites keep them matched to the intended fields.
 /// </summary>
-public _DMVBCTIEvents_OnPeerEntryEvent(int id, string valriVik_Channeltype, string valriVik_ObjectName, string valriVik_ChanObjectType, string valriVik_IPaddress, string valriVik_Mask, string valriVik_IPport, string valriVik_Dynamic, string valriVik_Natsupport, string valriVik_ACL, string valriVik_Trunk, string valriVik_Encrypt, string valriVik_Status, string valriVik_ActionID) {
+public _DMVBCTIEvents_OnPeerEntryEvent(int id, string Channeltype, string ObjectName, string ChanObjectType, string IPaddress, string Mask, string IPport, string Dynamic, string Natsupport, string ACL, string Trunk, string Encrypt, string Status, string ActionID) {
 this.id = id;
-this.valriVik_Channeltype = valriVik_Channeltype;
-this.valriVik_ObjectName = valriVik_ObjectName;
-this.valriVik_ChanObjectType = valriVik_ChanObjectType;
-this.valriVik_IPaddress = valriVik_IPaddress;
-this.valriVik_Mask = valriVik_Mask;
-this.valriVik_IPport = valriVik_IPport;
-this.valriVik_Dynamic = valriVik_Dynamic;
-this.valriVik_Natsupport = valriVik_Natsupport;
-this.valriVik_ACL = valriVik_ACL;
-this.valriVik_Trunk = valriVik_Trunk;
-this.valriVik_Encrypt = valriVik_Encrypt;
-this.valriVik_Status = valriVik_Status;
-this.valriVik_ActionID = valriVik_ActionID;
+this.Channeltype = Channeltype;
+this.ObjectName = ObjectName;
+this.ChanObjectType = ChanObjectType;
+this.IPaddress = IPaddress;
+this.Mask = Mask;
+this.IPport = IPport;
+this.Dynamic = Dynamic;
+this.Natsupport = Natsupport;
+this.ACL = ACL;
+this.Trunk = Trunk;
+this.Encrypt = Encrypt;
+this.Status = Status;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnPeerlistCompleteEvent {
@@ -244,85 +244,85 @@ public int id;
 /// <summary>
 /// ListItems is a string here but an int in OnShowChannelsCompleteEvent.
 /// </summary>
-public string valriVik_ListItems;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnPeerlistCompleteEvent(int id, string valriVik_ListItems, string valriVik_ActionID) {
+public string ListItems;
+public string ActionID;
+public _DMVBCTIEvents_OnPeerlistCompleteEvent(int id, string ListItems, string ActionID) {
 this.id = id;
-this.valriVik_ListItems = valriVik_ListItems;
-this.valriVik_ActionID = valriVik_ActionID;
+this.ListItems = ListItems;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnPeerStatusEvent {
 public int id;
-public string valriVik_Peer;
-public string valriVik_PeerStatus;
-public string valriVik_Cause;
+public string Peer;
+public string PeerStatus;
+public string Cause;
 /// <summary>
 /// Time is stored as text and not interpreted here.
 /// </summary>
-public string valriVik_Time;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnPeerStatusEvent(int id, string valriVik_Peer, string valriVik_PeerStatus, string valriVik_Cause, string valriVik_Time, string valriVik_ActionID) {
+public string Time;
+public string ActionID;
+public _DMVBCTIEvents_OnPeerStatusEvent(int id, string Peer, string PeerStatus, string Cause, string Time, string ActionID) {
 this.id = id;
-this.valriVik_Peer = valriVik_Peer;
-this.valriVik_PeerStatus = valriVik_PeerStatus;
-this.valriVik_Cause = valriVik_Cause;
-this.valriVik_Time = valriVik_Time;
-this.valriVik_ActionID = valriVik_ActionID;
+this.Peer = Peer;
+this.PeerStatus = PeerStatus;
+this.Cause = Cause;
+this.Time = Time;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnQueueEntryEvent {
 public int id;
-public string valriVik_Queue;
+public string Queue;
 /// <summary>
 /// Position is a string here, while OnQueueCallerAbandonEvent holds it as an int. Moving a value
 /// between the two needs a conversion, and parsing can fail on non-numeric text.
 /// </summary>
-public string valriVik_Position;
-public string valrivik_channel;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
-public int valriVik_Wait;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnQueueEntryEvent(int id, string valriVik_Queue, string valriVik_Position, string valrivik_channel, string valriVik_Callerid, string valriVik_CalleridName, int valriVik_Wait, string valriVik_ActionID) {
+public string Position;
+public string channel;
+public string Callerid;
+public string CalleridName;
+public int Wait;
+public string ActionID;
+public _DMVBCTIEvents_OnQueueEntryEvent(int id, string Queue, string Position, string channel, string Callerid, string CalleridName, int Wait, string ActionID) {
 this.id = id;
-this.valriVik_Queue = valriVik_Queue;
-this.valriVik_Position = valriVik_Position;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
-this.valriVik_Wait = valriVik_Wait;
-this.valriVik_ActionID = valriVik_ActionID;
+this.Queue = Queue;
+this.Position = Position;
+this.channel = channel;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
+this.Wait = Wait;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnQueueMemberEvent {
 public int id;
-public string valriVik_Queue;
-public string valriVik_MemberName;
-public string valriVik_Location;
-public string valriVik_Membership;
-public int valriVik_Penalty;
-public int valriVik_CallsTaken;
-public int valriVik_LastCall;
-public int valriVik_Status;
+public string Queue;
+public string MemberName;
+public string Location;
+public string Membership;
+public int Penalty;
+public int CallsTaken;
+public int LastCall;
+public int Status;
 /// <summary>
 /// Status and Paused are plain ints. No meaning or range is attached to them here, so any mapping
 /// to states belongs to the reader.
 /// </summary>
-public int valriVik_Paused;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnQueueMemberEvent(int id, string valriVik_Queue, string valriVik_MemberName, string valriVik_Location, string valriVik_Membership, int valriVik_Penalty, int valriVik_CallsTaken, int valriVik_LastCall, int valriVik_Status, int valriVik_Paused, string valriVik_ActionID) {
+public int Paused;
+public string ActionID;
+public _DMVBCTIEvents_OnQueueMemberEvent(int id, string Queue, string MemberName, string Location, string Membership, int Penalty, int CallsTaken, int LastCall, int Status, int Paused, string ActionID) {
 this.id = id;
-this.valriVik_Queue = valriVik_Queue;
-this.valriVik_MemberName = valriVik_MemberName;
-this.valriVik_Location = valriVik_Location;
-this.valriVik_Membership = valriVik_Membership;
-this.valriVik_Penalty = valriVik_Penalty;
-this.valriVik_CallsTaken = valriVik_CallsTaken;
-this.valriVik_LastCall = valriVik_LastCall;
-this.valriVik_Status = valriVik_Status;
-this.valriVik_Paused = valriVik_Paused;
-this.valriVik_ActionID = valriVik_ActionID;
+this.Queue = Queue;
+this.MemberName = MemberName;
+this.Location = Location;
+this.Membership = Membership;
+this.Penalty = Penalty;
+this.CallsTaken = CallsTaken;
+this.LastCall = LastCall;
+this.Status = Status;
+this.Paused = Paused;
+this.ActionID = ActionID;
 }
 }
 /// <summary>
@@ -331,119 +331,119 @@ this.valriVik_ActionID = valriVik_ActionID;
 /// </summary>
 public class _DMVBCTIEvents_OnQueueMemberAddedEvent {
 public int id;
-public string valriVik_Queue;
-public string valriVik_MemberName;
-public string valriVik_Location;
-public string valriVik_Membership;
-public int valriVik_Penalty;
-public int valriVik_CallsTaken;
-public int valriVik_LastCall;
-public int valriVik_Status;
-public int valriVik_Paused;
-public _DMVBCTIEvents_OnQueueMemberAddedEvent(int id, string valriVik_Queue, string valriVik_MemberName, string valriVik_Location, string valriVik_Membership, int valriVik_Penalty, int valriVik_CallsTaken, int valriVik_LastCall, int valriVik_Status, int valriVik_Paused) {
+public string Queue;
+public string MemberName;
+public string Location;
+public string Membership;
+public int Penalty;
+public int CallsTaken;
+public int LastCall;
+public int Status;
+public int Paused;
+public _DMVBCTIEvents_OnQueueMemberAddedEvent(int id, string Queue, string MemberName, string Location, string Membership, int Penalty, int CallsTaken, int LastCall, int Status, int Paused) {
 this.id = id;
-this.valriVik_Queue = valriVik_Queue;
-this.valriVik_MemberName = valriVik_MemberName;
-this.valriVik_Location = valriVik_Location;
-this.valriVik_Membership = valriVik_Membership;
-this.valriVik_Penalty = valriVik_Penalty;
-this.valriVik_CallsTaken = valriVik_CallsTaken;
-this.valriVik_LastCall = valriVik_LastCall;
-this.valriVik_Status = valriVik_Status;
-this.valriVik_Paused = valriVik_Paused;
+this.Queue = Queue;
+this.MemberName = MemberName;
+this.Location = Location;
+this.Membership = Membership;
+this.Penalty = Penalty;
+this.CallsTaken = CallsTaken;
+this.LastCall = LastCall;
+this.Status = Status;
+this.Paused = Paused;
 }
 }
 public class _DMVBCTIEvents_OnQueueMemberPausedEvent {
 public int id;
-public string valriVik_Queue;
-public string valriVik_Location;
-public string valriVik_MemberName;
-public int valriVik_Paused;
+public string Queue;
+public string Location;
+public string MemberName;
+public int Paused;
 /// <summary>
 /// The constructor takes Location before MemberName, the reverse of OnQueueMemberEvent and
 /// OnQueueMemberAddedEvent. Both are strings, so arguments passed in the other order still compile
 /// and quietly swap the two fields.
 /// </summary>
-public _DMVBCTIEvents_OnQueueMemberPausedEvent(int id, string valriVik_Queue, string valriVik_Location, string valriVik_MemberName, int valriVik_Paused) {
+public _DMVBCTIEvents_OnQueueMemberPausedEvent(int id, string Queue, string Location, string MemberName, int Paused) {
 this.id = id;
-this.valriVik_Queue = valriVik_Queue;
-this.valriVik_Location = valriVik_Location;
-this.valriVik_MemberName = valriVik_MemberName;
-this.valriVik_Paused = valriVik_Paused;
+this.Queue = Queue;
+this.Location = Location;
+this.MemberName = MemberName;
+this.Paused = Paused;
 }
 }
 public class _DMVBCTIEvents_OnQueueMemberRemovedEvent {
 public int id;
-public string valriVik_Queue;
-public string valriVik_Location;
-public string valriVik_MemberName;
+public string Queue;
+public string Location;
+public string MemberName;
 /// <summary>
 /// Location again comes before MemberName, as in OnQueueMemberPausedEvent and unlike the member and
 /// member-added holders. Both are strings, so the compiler will not catch a swapped pair.
 /// </summary>
-public _DMVBCTIEvents_OnQueueMemberRemovedEvent(int id, string valriVik_Queue, string valriVik_Location, string valriVik_MemberName) {
+public _DMVBCTIEvents_OnQueueMemberRemovedEvent(int id, string Queue, string Location, string MemberName) {
 this.id = id;
-this.valriVik_Queue = valriVik_Queue;
-this.valriVik_Location = valriVik_Location;
-this.valriVik_MemberName = valriVik_MemberName;
+this.Queue = Queue;
+this.Location = Location;
+this.MemberName = MemberName;
 }
 }
 public class _DMVBCTIEvents_OnQueueParamsEvent {
 public int id;
-public string valriVik_Queue;
-public int valriVik_Max;
-public int valriVik_Calls;
-public int valriVik_HoldTime;
-public int valriVik_Completed;
-public int valriVik_Abandoned;
-public int valriVik_ServiceLevel;
-public string valriVik_ServicelevelPerf;
-public int valriVik_Weight;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnQueueParamsEvent(int id, string valriVik_Queue, int valriVik_Max, int valriVik_Calls, int valriVik_HoldTime, int valriVik_Completed, int valriVik_Abandoned, int valriVik_ServiceLevel, string valriVik_ServicelevelPerf, int valriVik_Weight, string valriVik_ActionID) {
+public string Queue;
+public int Max;
+public int Calls;
+public int HoldTime;
+public int Completed;
+public int Abandoned;
+public int ServiceLevel;
+public string ServicelevelPerf;
+public int Weight;
+public string ActionID;
+public _DMVBCTIEvents_OnQueueParamsEvent(int id, string Queue, int Max, int Calls, int HoldTime, int Completed, int Abandoned, int ServiceLevel, string ServicelevelPerf, int Weight, string ActionID) {
 this.id = id;
-this.valriVik_Queue = valriVik_Queue;
-this.valriVik_Max = valriVik_Max;
-this.valriVik_Calls = valriVik_Calls;
-this.valriVik_HoldTime = valriVik_HoldTime;
-this.valriVik_Completed = valriVik_Completed;
-this.valriVik_Abandoned = valriVik_Abandoned;
-this.valriVik_ServiceLevel = valriVik_ServiceLevel;
-this.valriVik_ServicelevelPerf = valriVik_ServicelevelPerf;
-this.valriVik_Weight = valriVik_Weight;
-this.valriVik_ActionID = valriVik_ActionID;
+this.Queue = Queue;
+this.Max = Max;
+this.Calls = Calls;
+this.HoldTime = HoldTime;
+this.Completed = Completed;
+this.Abandoned = Abandoned;
+this.ServiceLevel = ServiceLevel;
+this.ServicelevelPerf = ServicelevelPerf;
+this.Weight = Weight;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnRegistryEvent {
 public int id;
-public string valrivik_channel;
-public string valriVik_Domain;
-public string valriVik_Status;
-public _DMVBCTIEvents_OnRegistryEvent(int id, string valrivik_channel, string valriVik_Domain, string valriVik_Status) {
+public string channel;
+public string Domain;
+public string Status;
+public _DMVBCTIEvents_OnRegistryEvent(int id, string channel, string Domain, string Status) {
 this.id = id;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Domain = valriVik_Domain;
-this.valriVik_Status = valriVik_Status;
+this.channel = channel;
+this.Domain = Domain;
+this.Status = Status;
 }
 }
 public class _DMVBCTIEvents_OnReloadEvent {
 public int id;
-public string valriVik_Message;
-public _DMVBCTIEvents_OnReloadEvent(int id, string valriVik_Message) {
+public string Message;
+public _DMVBCTIEvents_OnReloadEvent(int id, string Message) {
 this.id = id;
-this.valriVik_Message = valriVik_Message;
+this.Message = Message;
 }
 }
 public class _DMVBCTIEvents_OnRenameEvent {
 public int id;
-public string valriVik_Oldname;
-public string valriVik_Newname;
-public string valriVik_Uniqueid;
-public _DMVBCTIEvents_OnRenameEvent(int id, string valriVik_Oldname, string valriVik_Newname, string valriVik_Uniqueid) {
+public string Oldname;
+public string Newname;
+public string Uniqueid;
+public _DMVBCTIEvents_OnRenameEvent(int id, string Oldname, string Newname, string Uniqueid) {
 this.id = id;
-this.valriVik_Oldname = valriVik_Oldname;
-this.valriVik_Newname = valriVik_Newname;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
+this.Oldname = Oldname;
+this.Newname = Newname;
+this.Uniqueid = Uniqueid;
 }
 }
 public class _DMVBCTIEvents_OnShutdownEvent {
@@ -452,249 +452,249 @@ public int id;
 /// Shutdown and Restart stay strings, with no conversion to a flag. Readers must compare the text
 /// themselves.
 /// </summary>
-public string valriVik_Shutdown;
-public string valriVik_Restart;
-public _DMVBCTIEvents_OnShutdownEvent(int id, string valriVik_Shutdown, string valriVik_Restart) {
+public string Shutdown;
+public string Restart;
+public _DMVBCTIEvents_OnShutdownEvent(int id, string Shutdown, string Restart) {
 this.id = id;
-this.valriVik_Shutdown = valriVik_Shutdown;
-this.valriVik_Restart = valriVik_Restart;
+this.Shutdown = Shutdown;
+this.Restart = Restart;
 }
 }
 public class _DMVBCTIEvents_OnShowChannelsCompleteEvent {
 public int id;
-public string valriVik_EventList;
+public string EventList;
 /// <summary>
 /// ListItems is an int here, while EventList beside it stays a string.
 /// </summary>
-public int valriVik_ListItems;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnShowChannelsCompleteEvent(int id, string valriVik_EventList, int valriVik_ListItems, string valriVik_ActionID) {
+public int ListItems;
+public string ActionID;
+public _DMVBCTIEvents_OnShowChannelsCompleteEvent(int id, string EventList, int ListItems, string ActionID) {
 this.id = id;
-this.valriVik_EventList = valriVik_EventList;
-this.valriVik_ListItems = valriVik_ListItems;
-this.valriVik_ActionID = valriVik_ActionID;
+this.EventList = EventList;
+this.ListItems = ListItems;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnUnholdEvent {
 public int id;
-public string valrivik_channel;
-public string valriVik_Uniqueid;
-public _DMVBCTIEvents_OnUnholdEvent(int id, string valrivik_channel, string valriVik_Uniqueid) {
+public string channel;
+public string Uniqueid;
+public _DMVBCTIEvents_OnUnholdEvent(int id, string channel, string Uniqueid) {
 this.id = id;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
+this.channel = channel;
+this.Uniqueid = Uniqueid;
 }
 }
 public class _DMVBCTIEvents_OnUnParkedCallEvent {
 public int id;
-public string valriVik_Exten;
-public string valrivik_channel;
-public string valriVik_From;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
-public _DMVBCTIEvents_OnUnParkedCallEvent(int id, string valriVik_Exten, string valrivik_channel, string valriVik_From, string valriVik_Callerid, string valriVik_CalleridName) {
+public string Exten;
+public string channel;
+public string From;
+public string Callerid;
+public string CalleridName;
+public _DMVBCTIEvents_OnUnParkedCallEvent(int id, string Exten, string channel, string From, string Callerid, string CalleridName) {
 this.id = id;
-this.valriVik_Exten = valriVik_Exten;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_From = valriVik_From;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
+this.Exten = Exten;
+this.channel = channel;
+this.From = From;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
 }
 }
 public class _DMVBCTIEvents_OnUserEventEvent {
 public int id;
-public string valriVik_Event;
-public string valrivik_channel;
-public string valriVik_Uniqueid;
-public string valriVik_OrigMSG;
-public _DMVBCTIEvents_OnUserEventEvent(int id, string valriVik_Event, string valrivik_channel, string valriVik_Uniqueid, string valriVik_OrigMSG) {
+public string Event;
+public string channel;
+public string Uniqueid;
+public string OrigMSG;
+public _DMVBCTIEvents_OnUserEventEvent(int id, string Event, string channel, string Uniqueid, string OrigMSG) {
 this.id = id;
-this.valriVik_Event = valriVik_Event;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
-this.valriVik_OrigMSG = valriVik_OrigMSG;
+this.Event = Event;
+this.channel = channel;
+this.Uniqueid = Uniqueid;
+this.OrigMSG = OrigMSG;
 }
 }
 public class _DMVBCTIEvents_OnZapShowChannelsEvent {
 public int id;
 /// <summary>
-/// Here valrivik_channel is an int, while every other holder declares a field of the same name as a
+/// Here channel is an int, while every other holder declares a field of the same name as a
 /// string. Code shared across event types cannot read it the same way without a conversion.
 /// </summary>
-public int valrivik_channel;
-public string valriVik_Signalling;
-public string valrivik_context;
-public string valriVik_DND;
-public string valriVik_Alarm;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnZapShowChannelsEvent(int id, int valrivik_channel, string valriVik_Signalling, string valrivik_context, string valriVik_DND, string valriVik_Alarm, string valriVik_ActionID) {
+public int channel;
+public string Signalling;
+public string context;
+public string DND;
+public string Alarm;
+public string ActionID;
+public _DMVBCTIEvents_OnZapShowChannelsEvent(int id, int channel, string Signalling, string context, string DND, string Alarm, string ActionID) {
 this.id = id;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Signalling = valriVik_Signalling;
-this.valrivik_context = valrivik_context;
-this.valriVik_DND = valriVik_DND;
-this.valriVik_Alarm = valriVik_Alarm;
-this.valriVik_ActionID = valriVik_ActionID;
+this.channel = channel;
+this.Signalling = Signalling;
+this.context = context;
+this.DND = DND;
+this.Alarm = Alarm;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnOtherEvent {
 public int id;
-public string valriVik_EventMSG;
-public _DMVBCTIEvents_OnOtherEvent(int id, string valriVik_EventMSG) {
+public string EventMSG;
+public _DMVBCTIEvents_OnOtherEvent(int id, string EventMSG) {
 this.id = id;
-this.valriVik_EventMSG = valriVik_EventMSG;
+this.EventMSG = EventMSG;
 }
 }
 public class _DMVBCTIEvents_OnShowChannelEvent {
 public int id;
-public string valrivik_channel;
-public string valriVik_Uniqueid;
-public string valrivik_context;
-public string valrivik_extension;
+public string channel;
+public string Uniqueid;
+public string context;
+public string extension;
 /// <summary>
 /// Priority is an int here, but a string in OnNewextenEvent, OnFAGINewCallEvent and
 /// OnAgentCalledEvent. Copying between them needs an explicit parse or format.
 /// </summary>
-public int valrivik_priority;
-public string valriVik_ChannelState;
-public string valriVik_ChannelStateDesc;
-public string valrivik_application;
-public string valriVik_ApplicationData;
-public string valriVik_CallerIDnum;
+public int priority;
+public string ChannelState;
+public string ChannelStateDesc;
+public string application;
+public string ApplicationData;
+public string CallerIDnum;
 /// <summary>
 /// Duration is a string, whereas hold and wait times in the queue holders are ints. Arithmetic on
 /// it needs a parse first.
 /// </summary>
-public string valriVik_Duration;
-public string valrivik_accountcode;
-public string valriVik_BridgedChannel;
-public string valriVik_BridgedUniqueID;
-public string valriVik_ActionID;
-public _DMVBCTIEvents_OnShowChannelEvent(int id, string valrivik_channel, string valriVik_Uniqueid, string valrivik_context, string valrivik_extension, int valrivik_priority, string valriVik_ChannelState, string valriVik_ChannelStateDesc, string valrivik_application, string valriVik_ApplicationData, string valriVik_CallerIDnum, string valriVik_Duration, string valrivik_accountcode, string valriVik_BridgedChannel, string valriVik_BridgedUniqueID, string valriVik_ActionID) {
+public string Duration;
+public string accountcode;
+public string BridgedChannel;
+public string BridgedUniqueID;
+public string ActionID;
+public _DMVBCTIEvents_OnShowChannelEvent(int id, string channel, string Uniqueid, string context, string extension, int priority, string ChannelState, string ChannelStateDesc, string application, string ApplicationData, string CallerIDnum, string Duration, string accountcode, string BridgedChannel, string BridgedUniqueID, string ActionID) {
 this.id = id;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
-this.valrivik_context = valrivik_context;
-this.valrivik_extension = valrivik_extension;
-this.valrivik_priority = valrivik_priority;
-this.valriVik_ChannelState = valriVik_ChannelState;
-this.valriVik_ChannelStateDesc = valriVik_ChannelStateDesc;
-this.valrivik_application = valrivik_application;
-this.valriVik_ApplicationData = valriVik_ApplicationData;
-this.valriVik_CallerIDnum = valriVik_CallerIDnum;
-this.valriVik_Duration = valriVik_Duration;
-this.valrivik_accountcode = valrivik_accountcode;
-this.valriVik_BridgedChannel = valriVik_BridgedChannel;
-this.valriVik_BridgedUniqueID = valriVik_BridgedUniqueID;
-this.valriVik_ActionID = valriVik_ActionID;
+this.channel = channel;
+this.Uniqueid = Uniqueid;
+this.context = context;
+this.extension = extension;
+this.priority = priority;
+this.ChannelState = ChannelState;
+this.ChannelStateDesc = ChannelStateDesc;
+this.application = application;
+this.ApplicationData = ApplicationData;
+this.CallerIDnum = CallerIDnum;
+this.Duration = Duration;
+this.accountcode = accountcode;
+this.BridgedChannel = BridgedChannel;
+this.BridgedUniqueID = BridgedUniqueID;
+this.ActionID = ActionID;
 }
 }
 public class _DMVBCTIEvents_OnFAGINewCallEvent {
 public int id;
-public string valriVik_CallInfo;
-public string valriVik_Network;
-public string valriVik_NetworkScript;
-public string valriVik_Request;
-public string valrivik_channel;
-public string valriVik_Language;
-public string valriVik_Type;
-public string valriVik_Uniqueid;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
-public string valriVik_CallingPres;
-public string valriVik_CallingANI2;
-public string valriVik_CallingTON;
-public string valriVik_CallingTNS;
-public string valriVik_DNID;
-public string valriVik_RDNIS;
-public string valrivik_context;
-public string valrivik_extension;
-public string valrivik_priority;
-public string valriVik_Enhanced;
-public string valrivik_accountcode;
+public string CallInfo;
+public string Network;
+public string NetworkScript;
+public string Request;
+public string channel;
+public string Language;
+public string Type;
+public string Uniqueid;
+public string Callerid;
+public string CalleridName;
+public string CallingPres;
+public string CallingANI2;
+public string CallingTON;
+public string CallingTNS;
+public string DNID;
+public string RDNIS;
+public string context;
+public string extension;
+public string priority;
+public string Enhanced;
+public string accountcode;
 /// <summary>
 /// Every argument after id is a string, priority included, unlike OnShowChannelEvent. With
 /// twenty-one positional strings, an ordering slip goes unnoticed.
 /// </summary>
-public _DMVBCTIEvents_OnFAGINewCallEvent(int id, string valriVik_CallInfo, string valriVik_Network, string valriVik_NetworkScript, string valriVik_Request, string valrivik_channel, string valriVik_Language, string valriVik_Type, string valriVik_Uniqueid, string valriVik_Callerid, string valriVik_CalleridName, string valriVik_CallingPres, string valriVik_CallingANI2, string valriVik_CallingTON, string valriVik_CallingTNS, string valriVik_DNID, string valriVik_RDNIS, string valrivik_context, string valrivik_extension, string valrivik_priority, string valriVik_Enhanced, string valrivik_accountcode) {
+public _DMVBCTIEvents_OnFAGINewCallEvent(int id, string CallInfo, string Network, string NetworkScript, string Request, string channel, string Language, string Type, string Uniqueid, string Callerid, string CalleridName, string CallingPres, string CallingANI2, string CallingTON, string CallingTNS, string DNID, string RDNIS, string context, string extension, string priority, string Enhanced, string accountcode) {
 this.id = id;
-this.valriVik_CallInfo = valriVik_CallInfo;
-this.valriVik_Network = valriVik_Network;
-this.valriVik_NetworkScript = valriVik_NetworkScript;
-this.valriVik_Request = valriVik_Request;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Language = valriVik_Language;
-this.valriVik_Type = valriVik_Type;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
-this.valriVik_CallingPres = valriVik_CallingPres;
-this.valriVik_CallingANI2 = valriVik_CallingANI2;
-this.valriVik_CallingTON = valriVik_CallingTON;
-this.valriVik_CallingTNS = valriVik_CallingTNS;
-this.valriVik_DNID = valriVik_DNID;
-this.valriVik_RDNIS = valriVik_RDNIS;
-this.valrivik_context = valrivik_context;
-this.valrivik_extension = valrivik_extension;
-this.valrivik_priority = valrivik_priority;
-this.valriVik_Enhanced = valriVik_Enhanced;
-this.valrivik_accountcode = valrivik_accountcode;
+this.CallInfo = CallInfo;
+this.Network = Network;
+this.NetworkScript = NetworkScript;
+this.Request = Request;
+this.channel = channel;
+this.Language = Language;
+this.Type = Type;
+this.Uniqueid = Uniqueid;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
+this.CallingPres = CallingPres;
+this.CallingANI2 = CallingANI2;
+this.CallingTON = CallingTON;
+this.CallingTNS = CallingTNS;
+this.DNID = DNID;
+this.RDNIS = RDNIS;
+this.context = context;
+this.extension = extension;
+this.priority = priority;
+this.Enhanced = Enhanced;
+this.accountcode = accountcode;
 }
 }
 public class _DMVBCTIEvents_OnAgentCalledEvent {
 public int id;
-public string valriVik_QueueName;
-public string valriVik_AgentCalled;
-public string valriVik_AgentName;
-public string valriVik_ChannelCalling;
-public string valriVik_UniqueidCalling;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
-public string valrivik_context;
-public string valrivik_extension;
-public string valrivik_priority;
-public string valrivik_channel;
-public string valriVik_Uniqueid;
+public string QueueName;
+public string AgentCalled;
+public string AgentName;
+public string ChannelCalling;
+public string UniqueidCalling;
+public string Callerid;
+public string CalleridName;
+public string context;
+public string extension;
+public string priority;
+public string channel;
+public string Uniqueid;
 /// <summary>
 /// All twelve arguments after id are strings, so caller-side and agent-side values such as
 /// ChannelCalling and channel can be exchanged without a compile error.
 /// </summary>
-public _DMVBCTIEvents_OnAgentCalledEvent(int id, string valriVik_QueueName, string valriVik_AgentCalled, string valriVik_AgentName, string valriVik_ChannelCalling, string valriVik_UniqueidCalling, string valriVik_Callerid, string valriVik_CalleridName, string valrivik_context, string valrivik_extension, string valrivik_priority, string valrivik_channel, string valriVik_Uniqueid) {
+public _DMVBCTIEvents_OnAgentCalledEvent(int id, string QueueName, string AgentCalled, string AgentName, string ChannelCalling, string UniqueidCalling, string Callerid, string CalleridName, string context, string extension, string priority, string channel, string Uniqueid) {
 this.id = id;
-this.valriVik_QueueName = valriVik_QueueName;
-this.valriVik_AgentCalled = valriVik_AgentCalled;
-this.valriVik_AgentName = valriVik_AgentName;
-this.valriVik_ChannelCalling = valriVik_ChannelCalling;
-this.valriVik_UniqueidCalling = valriVik_UniqueidCalling;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
-this.valrivik_context = valrivik_context;
-this.valrivik_extension = valrivik_extension;
-this.valrivik_priority = valrivik_priority;
-this.valrivik_channel = valrivik_channel;
-this.valriVik_Uniqueid = valriVik_Uniqueid;
+this.QueueName = QueueName;
+this.AgentCalled = AgentCalled;
+this.AgentName = AgentName;
+this.ChannelCalling = ChannelCalling;
+this.UniqueidCalling = UniqueidCalling;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
+this.context = context;
+this.extension = extension;
+this.priority = priority;
+this.channel = channel;
+this.Uniqueid = Uniqueid;
 }
 }
 public class _DMVBCTIEvents_OnDialEvent {
 public int id;
 /// <summary>
-/// Source uses the all-lower prefix while its sibling fields use valriVik_. A reference spelled
+/// Source uses the all-lower prefix while its sibling fields use . A reference spelled
 /// with the other casing will not compile.
 /// </summary>
-public string valrivik_Source;
-public string valriVik_Destination;
-public string valriVik_Callerid;
-public string valriVik_CalleridName;
-public string valriVik_SrcUniqueID;
-public string valriVik_DestUniqueID;
-public _DMVBCTIEvents_OnDialEvent(int id, string valrivik_Source, string valriVik_Destination, string valriVik_Callerid, string valriVik_CalleridName, string valriVik_SrcUniqueID, string valriVik_DestUniqueID) {
+public string Source;
+public string Destination;
+public string Callerid;
+public string CalleridName;
+public string SrcUniqueID;
+public string DestUniqueID;
+public _DMVBCTIEvents_OnDialEvent(int id, string Source, string Destination, string Callerid, string CalleridName, string SrcUniqueID, string DestUniqueID) {
 this.id = id;
-this.valrivik_Source = valrivik_Source;
-this.valriVik_Destination = valriVik_Destination;
-this.valriVik_Callerid = valriVik_Callerid;
-this.valriVik_CalleridName = valriVik_CalleridName;
-this.valriVik_SrcUniqueID = valriVik_SrcUniqueID;
-this.valriVik_DestUniqueID = valriVik_DestUniqueID;
+this.Source = Source;
+this.Destination = Destination;
+this.Callerid = Callerid;
+this.CalleridName = CalleridName;
+this.SrcUniqueID = SrcUniqueID;
+this.DestUniqueID = DestUniqueID;
 }
 }
 }

@@ -11,7 +11,7 @@ namespace DralaTro
     /// managed subscribers.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnNewstateEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_State, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
+    public delegate void _DMVBCTIEvents_OnNewstateEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_State, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
     
     /// <summary>
     /// The failure and success delegates have identical parameter lists, including an int reason. A
@@ -19,14 +19,14 @@ namespace DralaTro
     /// from its arguments alone.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnOriginateFailureEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Privilege, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_context, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In] int VALRIVIK_Reason, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
+    public delegate void _DMVBCTIEvents_OnOriginateFailureEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Privilege, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string context, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In] int VALRIVIK_Reason, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
     
     /// <summary>
     /// Keep this signature identical to the failure handler above. Code that shares one method
     /// between the two events depends on that.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnOriginateSuccessEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Privilege, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_context, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In] int VALRIVIK_Reason, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
+    public delegate void _DMVBCTIEvents_OnOriginateSuccessEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Privilege, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string context, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In] int VALRIVIK_Reason, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
     
     /// <summary>
     /// This event carries only a single BStr message, with no separate fields.
@@ -39,13 +39,13 @@ namespace DralaTro
     /// int slot in its exact place, or every later string will be read from the wrong position.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnParkedCallEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_From, [In] int valrivik_timeout, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
+    public delegate void _DMVBCTIEvents_OnParkedCallEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_From, [In] int timeout, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
     
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnParkedCallGiveUpEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName);
+    public delegate void _DMVBCTIEvents_OnParkedCallGiveUpEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName);
     
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnParkedCallTimeOutEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName);
+    public delegate void _DMVBCTIEvents_OnParkedCallTimeOutEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName);
     
     [ComVisible(false)]
     public delegate void _DMVBCTIEvents_OnParkedCallsCompleteEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
@@ -73,14 +73,14 @@ namespace DralaTro
     /// Position as a string. Each delegate must follow its own event's types.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnQueueCallerAbandonEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In] int VALRIVIK_Position, [In] int VALRIVIK_OriginalPosition, [In] int VALRIVIK_HoldTime);
+    public delegate void _DMVBCTIEvents_OnQueueCallerAbandonEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In] int VALRIVIK_Position, [In] int VALRIVIK_OriginalPosition, [In] int VALRIVIK_HoldTime);
     
     /// <summary>
     /// Position is a BStr in this event even though Wait is an int. Changing Position to int would
     /// break marshalling for this event.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnQueueEntryEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Position, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In] int VALRIVIK_Wait, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
+    public delegate void _DMVBCTIEvents_OnQueueEntryEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Position, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In] int VALRIVIK_Wait, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
     
     /// <summary>
     /// The added, member and member-status events share the same field order, Queue, MemberName,
@@ -122,7 +122,7 @@ namespace DralaTro
     public delegate void _DMVBCTIEvents_OnQueueStatusCompleteEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
     
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnRegistryEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Domain, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Status);
+    public delegate void _DMVBCTIEvents_OnRegistryEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Domain, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Status);
     
     [ComVisible(false)]
     public delegate void _DMVBCTIEvents_OnReloadEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Message);
@@ -135,7 +135,7 @@ namespace DralaTro
     /// as a string.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnShowChannelEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_context, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_extension, [In] int valrivik_priority, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ChannelState, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ChannelStateDesc, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_application, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ApplicationData, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CallerIDnum, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Duration, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_accountcode, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_BridgedChannel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_BridgedUniqueID, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
+    public delegate void _DMVBCTIEvents_OnShowChannelEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string context, [In, MarshalAs(UnmanagedType.BStr)] string extension, [In] int priority, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ChannelState, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ChannelStateDesc, [In, MarshalAs(UnmanagedType.BStr)] string application, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ApplicationData, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CallerIDnum, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Duration, [In, MarshalAs(UnmanagedType.BStr)] string accountcode, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_BridgedChannel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_BridgedUniqueID, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
     
     /// <summary>
     /// The int ListItems sits between two strings. Its position and type must stay as they are.
@@ -158,13 +158,13 @@ namespace DralaTro
     /// another handler.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnStatusEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Privilege, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Account, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_State, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_context, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_extension, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_priority, [In] int valrivik_seconds, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Link, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
+    public delegate void _DMVBCTIEvents_OnStatusEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Privilege, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Account, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_State, [In, MarshalAs(UnmanagedType.BStr)] string context, [In, MarshalAs(UnmanagedType.BStr)] string extension, [In, MarshalAs(UnmanagedType.BStr)] string priority, [In] int seconds, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Link, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
     
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnUnParkedCallEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_From, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName);
+    public delegate void _DMVBCTIEvents_OnUnParkedCallEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_From, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName);
     
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnUnholdEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
+    public delegate void _DMVBCTIEvents_OnUnholdEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
     
     /// <summary>
     /// The paired fields come in blocks: both channels, then both unique ids, then both caller ids.
@@ -174,7 +174,7 @@ namespace DralaTro
     public delegate void _DMVBCTIEvents_OnUnlinkEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Channel1, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Channel2, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid1, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid2, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CallerID1, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CallerID2);
     
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnUserEventEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Event, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_OrigMSG);
+    public delegate void _DMVBCTIEvents_OnUserEventEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Event, [In, MarshalAs(UnmanagedType.BStr)] string channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_OrigMSG);
     
     [ComVisible(false)]
     public delegate void _DMVBCTIEvents_OnZapShowChannelsCompleteEventHandler([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
@@ -184,5 +184,5 @@ namespace DralaTro
     /// BStr string.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnZapShowChannelsEventHandler([In] int id, [In] int valrivik_channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Signalling, [In, MarshalAs(UnmanagedType.BStr)] string valrivik_context, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_DND, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Alarm, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
+    public delegate void _DMVBCTIEvents_OnZapShowChannelsEventHandler([In] int id, [In] int channel, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Signalling, [In, MarshalAs(UnmanagedType.BStr)] string context, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_DND, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Alarm, [In, MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
 }

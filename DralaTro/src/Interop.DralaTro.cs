@@ -17,6 +17,6 @@ namespace DralaTro
         /// Parameter order and types must match the native vtable slot; the message crosses as a
         /// BSTR, which interop converts to a .NET string.
         /// </summary>
-        void DoIVR([System.Runtime.InteropServices.InAttribute()] int valrivik_id, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_callmsg);
+        void DoIVR([System.Runtime.InteropServices.InAttribute()] int id, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string callmsg);
     }
 }

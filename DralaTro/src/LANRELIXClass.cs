@@ -1017,7 +1017,7 @@ namespace DralaTro {
         /// </summary>
         [System.Runtime.InteropServices.DispId(359)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern int FAX_Login([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_user, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_pass);
+        public virtual extern int FAX_Login([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string user, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pass);
         
         /// <summary>
         /// Dispatch id 100 opens the FAGI block. The thread pool size is a plain int, and the int
@@ -1025,7 +1025,7 @@ namespace DralaTro {
         /// </summary>
         [System.Runtime.InteropServices.DispId(100)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern int FAGI_Init(int valrivik_ThreadPoolSize);
+        public virtual extern int FAGI_Init(int ThreadPoolSize);
         
         [System.Runtime.InteropServices.DispId(101)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -1039,7 +1039,7 @@ namespace DralaTro {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(102)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_Answer(int valrivik_id);
+        public virtual extern string FAGI_Answer(int id);
         
         /// <summary>
         /// Both arguments are ints, the id and the timeout, so passing them in the wrong order is
@@ -1048,12 +1048,12 @@ namespace DralaTro {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(103)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_AutoHangup(int valrivik_id, int valrivik_timeout);
+        public virtual extern string FAGI_AutoHangup(int id, int timeout);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(104)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_ChannelStatus(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_channel);
+        public virtual extern string FAGI_ChannelStatus(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string channel);
         
         /// <summary>
         /// Seven arguments with the int skip value between two runs of strings. The forward, rewind
@@ -1064,15 +1064,15 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(105)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_ControlStreamFile(
-            int valrivik_id, 
+            int id, 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string VALRIVIK_Filename, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits, 
-            int valrivik_skipms, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_ffchar, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_rewchr, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_pausechr);
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits, 
+            int skipms, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ffchar, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string rewchr, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pausechr);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(106)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_DBDel(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_family, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_key);
+        public virtual extern string FAGI_DBDel(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string family, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string key);
         
         /// <summary>
         /// The last argument is a key tree rather than a single key, but it has the same string
@@ -1081,12 +1081,12 @@ namespace DralaTro {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(107)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_DBDeltree(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_family, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_keytree);
+        public virtual extern string FAGI_DBDeltree(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string family, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string keytree);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(108)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_DBGet(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_family, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_key);
+        public virtual extern string FAGI_DBGet(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string family, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string key);
         
         /// <summary>
         /// Family, key and value follow the int id in the same order as CTI_DBPut.
@@ -1095,18 +1095,18 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(109)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_DBPut(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_family, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_key, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_value);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string family, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string key, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string value);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(110)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_Exec(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_application, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_options);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string application, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string options);
         
         /// <summary>
         /// Timeout and maximum digits are adjacent ints at the end, so exchanging them compiles.
@@ -1115,26 +1115,26 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(111)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_GetData(
-            int valrivik_id, 
+            int id, 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string VALRIVIK_Filename, 
-            int valrivik_timeout, 
-            int valrivik_maxdigits);
+            int timeout, 
+            int maxdigits);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(112)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_GetOption(
-            int valrivik_id, 
+            int id, 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string VALRIVIK_Filename, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escape_digits, 
-            int valrivik_timeout);
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escape_digits, 
+            int timeout);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(113)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_GetVar(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_variablename);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string variablename);
         
         /// <summary>
         /// Like FAGI_GetVar, with a channel string added after the variable name.
@@ -1143,9 +1143,9 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(114)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_GetFullVar(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_variablename, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_channel);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string variablename, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string channel);
         
         /// <summary>
         /// The channel is a string after the int id, unlike FAGI_Answer, which takes the id alone.
@@ -1153,12 +1153,12 @@ namespace DralaTro {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(115)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_Hangup(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_channel);
+        public virtual extern string FAGI_Hangup(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string channel);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(116)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_NoOp(int valrivik_id);
+        public virtual extern string FAGI_NoOp(int id);
         
         /// <summary>
         /// Eight positional arguments. The three strings after the id are the file name, the format
@@ -1170,10 +1170,10 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(117)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_RecordFile(
-            int valrivik_id, 
+            int id, 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string VALRIVIK_Filename, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_format, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits, int valrivik_timeout, int valrivik_offsetsamples, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_beep, int valrivik_silence);
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string format, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits, int timeout, int offsetsamples, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string beep, int silence);
         
         /// <summary>
         /// FAGI_ReceiveChar and FAGI_ReceiveText share the signature of id then timeout. Both
@@ -1183,23 +1183,23 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(118)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_ReceiveChar(
-            int valrivik_id, 
-            int valrivik_timeout);
+            int id, 
+            int timeout);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(119)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_ReceiveText(
-            int valrivik_id, 
-            int valrivik_timeout);
+            int id, 
+            int timeout);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(120)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayAlpha(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_string, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string @string, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits);
         
         /// <summary>
         /// The balance is a string like the other Say members' values, so any decimal point or
@@ -1209,17 +1209,17 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(121)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayBalance(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_balance, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string balance, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(122)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayDate(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_datetimestr, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string datetimestr, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits);
         
         /// <summary>
         /// Four strings follow the id, datetime, escape digits, format and time zone, so any two
@@ -1229,18 +1229,18 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(123)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayDateTime(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_datetimestr, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_format, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_timezone);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string datetimestr, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string format, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string timezone);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(124)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayDigits(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_digits, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string digits, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits);
         
         /// <summary>
         /// The value is passed as text, so the caller decides how it is formatted. A double
@@ -1252,9 +1252,9 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(125)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayFloat(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_floatval, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string floatval, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits);
         
         /// <summary>
         /// The number travels as a string, so leading zeros and the exact digits typed are kept.
@@ -1265,62 +1265,62 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(126)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayNumber(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_number, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string number, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(127)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayPhoneNo(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_phoneno, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string phoneno, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(128)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayPhonetic(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_string, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string @string, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(129)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SayTime(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_datetimestr, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string datetimestr, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(130)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SendImage(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_string);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string @string);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(131)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SendText(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_string);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string @string);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(132)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_SetCallerID(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_number);
+        public virtual extern string FAGI_SetCallerID(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string number);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(133)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_SetContext(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_context);
+        public virtual extern string FAGI_SetContext(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string context);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(134)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_SetExtension(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_extension);
+        public virtual extern string FAGI_SetExtension(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string extension);
         
         /// <summary>
         /// The switch and the class are adjacent strings. The switch is text, not an int or bool.
@@ -1329,14 +1329,14 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(135)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SetMusic(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_musicswitch, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_musicclass);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string musicswitch, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string musicclass);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(136)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_SetPriority(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_priority);
+        public virtual extern string FAGI_SetPriority(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string priority);
         
         /// <summary>
         /// The variable name and value are adjacent strings, as in FAGI_SetGlobalVar.
@@ -1345,9 +1345,9 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(137)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SetVar(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_variablename, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_value);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string variablename, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string value);
         
 
         /// <summary>
@@ -1357,10 +1357,10 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(138)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_StreamFile(
-            int valrivik_id, 
+            int id, 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string VALRIVIK_Filename, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_escapedigits, 
-            int valrivik_sampleoffset);
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string escapedigits, 
+            int sampleoffset);
         
         /// <summary>
         /// The mode is passed as a string, not an int.
@@ -1368,7 +1368,7 @@ namespace DralaTro {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(139)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_SetTDDMode(int valrivik_id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_tddmode);
+        public virtual extern string FAGI_SetTDDMode(int id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string tddmode);
         
         /// <summary>
         /// Takes the id and timeout as two adjacent ints. A string result is returned even though a
@@ -1378,8 +1378,8 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(140)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_WaitForDigit(
-            int valrivik_id, 
-            int valrivik_timeout);
+            int id, 
+            int timeout);
 
         /// <summary>
         /// Takes two strings and no id. It reads from the source text passed in rather than from a
@@ -1389,8 +1389,8 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(141)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_GetResAttribute([
-            System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_Source, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_Attribute);
+            System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Attribute);
         
         /// <summary>
         /// Same shape as FAGI_GetResAttribute, two strings and no id. Source comes first, then the
@@ -1400,18 +1400,18 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(142)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_GetResFeild([
-            System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_Source, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_Name);
+            System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(143)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_GetResMessage([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_Source);
+        public virtual extern string FAGI_GetResMessage([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(144)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_GetResResult([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_Source);
+        public virtual extern string FAGI_GetResResult([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source);
         
         /// <summary>
         /// Returns an int, while the other FAGI_GetRes members return strings. The declaration
@@ -1419,7 +1419,7 @@ namespace DralaTro {
         /// </summary>
         [System.Runtime.InteropServices.DispId(145)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern int FAGI_GetResStatus([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_Source);
+        public virtual extern int FAGI_GetResStatus([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source);
         
         /// <summary>
         /// This is the only FAGI member taking an id that returns nothing. There is no result
@@ -1428,8 +1428,8 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(146)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FAGI_Sleep(
-            int valrivik_id, 
-            int valrivik_ms);
+            int id, 
+            int ms);
         
         /// <summary>
         /// Timeout is an int between the dial resource and the option string. The last three
@@ -1439,11 +1439,11 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(147)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_Dial(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_dialresource, 
-            int valrivik_timeout, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_option, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_url);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string dialresource, 
+            int timeout, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string option, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string url);
         
         /// <summary>
         /// The conference number, options and pin are adjacent strings. Because the pin is a
@@ -1453,10 +1453,10 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(148)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_MeetMe(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_confno, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_options, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_pin);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string confno, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string options, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pin);
         
         /// <summary>
         /// The conference number, command and user are adjacent strings after the id.
@@ -1465,10 +1465,10 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(149)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_MeetMeAdmin(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_confno, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_command, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_user);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string confno, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string command, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string user);
         
         /// <summary>
         /// The file format comes before the file name base here, which is the opposite of
@@ -1479,15 +1479,15 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(150)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_Monitor(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_file_format, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_fname_base, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_options);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string file_format, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fname_base, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string options);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(151)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_StopMonitor(int valrivik_id);
+        public virtual extern string FAGI_StopMonitor(int id);
         
         /// <summary>
         /// The order is context, extension, priority. CTI_Redirect puts Exten before Context, so
@@ -1498,25 +1498,25 @@ namespace DralaTro {
         [System.Runtime.InteropServices.DispId(152)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_Goto(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_context, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_extension, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_priority);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string context, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string extension, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string priority);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(153)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SetGlobalVar(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_variable, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_value);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string variable, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string value);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(154)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string FAGI_SetAccount(
-            int valrivik_id, 
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string valrivik_accountcode);
+            int id, 
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string accountcode);
         
         /// <summary>
         /// FAGI_Wait, FAGI_WaitMusicOnHold and FAGI_AbsoluteTimeout share the signature of id then
@@ -1525,17 +1525,17 @@ namespace DralaTro {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(155)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_Wait(int valrivik_id, int valrivik_seconds);
+        public virtual extern string FAGI_Wait(int id, int seconds);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(156)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_WaitMusicOnHold(int valrivik_id, int valrivik_seconds);
+        public virtual extern string FAGI_WaitMusicOnHold(int id, int seconds);
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispId(157)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern string FAGI_AbsoluteTimeout(int valrivik_id, int valrivik_seconds);
+        public virtual extern string FAGI_AbsoluteTimeout(int id, int seconds);
         
         /// <summary>
         /// The handler crosses as a COM interface pointer. While the native side holds that
@@ -1546,7 +1546,7 @@ namespace DralaTro {
         /// </summary>
         [System.Runtime.InteropServices.DispId(158)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern int FAGI_SetCallHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ICallBack valrivik_Callback);
+        public virtual extern int FAGI_SetCallHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ICallBack Callback);
         
         [System.Runtime.InteropServices.DispId(-501)]
         public virtual extern uint BackColor

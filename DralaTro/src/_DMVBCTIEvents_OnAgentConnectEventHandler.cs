@@ -7,5 +7,5 @@ namespace DralaTro
     /// since no talk has happened yet.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnAgentConnectEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_AgentChannel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_AgentUniqueid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Member, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_MemberName, int VALRIVIK_HoldTime);
+    public delegate void _DMVBCTIEvents_OnAgentConnectEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [MarshalAs(UnmanagedType.BStr)] string channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_AgentChannel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_AgentUniqueid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Member, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_MemberName, int VALRIVIK_HoldTime);
 }

@@ -6,5 +6,5 @@ namespace DralaTro
     /// Plain agent login, carrying the agent, the channel and the unique id.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnAgentloginEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Agent, [MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
+    public delegate void _DMVBCTIEvents_OnAgentloginEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Agent, [MarshalAs(UnmanagedType.BStr)] string channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
 }

@@ -6,5 +6,5 @@ namespace DralaTro
     /// Alarm cleared. The channel is an integer here, not the channel string used elsewhere.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnAlarmClearEventHandler(int id, int valrivik_channel);
+    public delegate void _DMVBCTIEvents_OnAlarmClearEventHandler(int id, int channel);
 }

@@ -6,5 +6,5 @@ namespace DralaTro
     /// Alarm raised. The alarm text is a string and the channel is an integer.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnAlarmEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Alarm, int valrivik_channel);
+    public delegate void _DMVBCTIEvents_OnAlarmEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Alarm, int channel);
 }

@@ -7,5 +7,5 @@ namespace DralaTro
     /// request.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnDBGetResponseEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string valrivik_family, [MarshalAs(UnmanagedType.BStr)] string valrivik_key, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Val, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
+    public delegate void _DMVBCTIEvents_OnDBGetResponseEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string family, [MarshalAs(UnmanagedType.BStr)] string key, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Val, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_ActionID);
 }

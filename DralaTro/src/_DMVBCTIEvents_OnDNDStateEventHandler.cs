@@ -6,5 +6,5 @@ namespace DralaTro
     /// Do-not-disturb change. The channel is passed as an integer.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnDNDStateEventHandler(int id, int valrivik_channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Status);
+    public delegate void _DMVBCTIEvents_OnDNDStateEventHandler(int id, int channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Status);
 }

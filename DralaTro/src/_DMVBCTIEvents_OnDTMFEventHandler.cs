@@ -7,5 +7,5 @@ namespace DralaTro
     /// digit.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnDTMFEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Digit, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Direction);
+    public delegate void _DMVBCTIEvents_OnDTMFEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Digit, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Direction);
 }

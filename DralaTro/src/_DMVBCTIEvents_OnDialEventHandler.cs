@@ -7,5 +7,5 @@ namespace DralaTro
     /// the called leg.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnDialEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string valrivik_Source, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Destination, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_SrcUniqueID, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_DestUniqueID);
+    public delegate void _DMVBCTIEvents_OnDialEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string Source, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Destination, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_SrcUniqueID, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_DestUniqueID);
 }

@@ -6,5 +6,5 @@ namespace DralaTro
     /// Status change of an extension within a context.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnExtensionStatusEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [MarshalAs(UnmanagedType.BStr)] string valrivik_context, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Status);
+    public delegate void _DMVBCTIEvents_OnExtensionStatusEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Exten, [MarshalAs(UnmanagedType.BStr)] string context, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Status);
 }

@@ -6,5 +6,5 @@ namespace DralaTro
     /// A channel has been put on hold.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnHoldEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
+    public delegate void _DMVBCTIEvents_OnHoldEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
 }

@@ -7,5 +7,5 @@ namespace DralaTro
     /// number of callers queued.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnJoinEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, int VALRIVIK_Position, int VALRIVIK_Count);
+    public delegate void _DMVBCTIEvents_OnJoinEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Callerid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, int VALRIVIK_Position, int VALRIVIK_Count);
 }

@@ -6,5 +6,5 @@ namespace DralaTro
     /// Caller left a queue. Count is the number of callers still queued.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnLeaveEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, int VALRIVIK_Count);
+    public delegate void _DMVBCTIEvents_OnLeaveEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Queue, int VALRIVIK_Count);
 }

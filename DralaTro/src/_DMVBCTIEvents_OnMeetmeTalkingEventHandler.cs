@@ -6,5 +6,5 @@ namespace DralaTro
     /// A conference member started talking. Same fields as join.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnMeetmeTalkingEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Meetme, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Usernum, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CIDnum, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CIDname, int VALRIVIK_Duration);
+    public delegate void _DMVBCTIEvents_OnMeetmeTalkingEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string channel, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Meetme, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Usernum, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CIDnum, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CIDname, int VALRIVIK_Duration);
 }

@@ -7,5 +7,5 @@ namespace DralaTro
     /// ran and that application's data.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _DMVBCTIEvents_OnNewextenEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string valrivik_channel, [MarshalAs(UnmanagedType.BStr)] string valrivik_context, [MarshalAs(UnmanagedType.BStr)] string valrivik_extension, [MarshalAs(UnmanagedType.BStr)] string valrivik_priority, [MarshalAs(UnmanagedType.BStr)] string valrivik_application, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_AppData, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
+    public delegate void _DMVBCTIEvents_OnNewextenEventHandler(int id, [MarshalAs(UnmanagedType.BStr)] string channel, [MarshalAs(UnmanagedType.BStr)] string context, [MarshalAs(UnmanagedType.BStr)] string extension, [MarshalAs(UnmanagedType.BStr)] string priority, [MarshalAs(UnmanagedType.BStr)] string application, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_AppData, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_CalleridName, [MarshalAs(UnmanagedType.BStr)] string VALRIVIK_Uniqueid);
 }

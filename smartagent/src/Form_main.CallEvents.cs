@@ -201,18 +201,18 @@ namespace smartagent
         {
             // Prefix match, ignoring case, of the called member against this agent's interface, so
             // a full channel name with a suffix still matches.
-            if (e.valriVik_AgentCalled.ToUpper().StartsWith(utils.agent.dialinterface.ToUpper()))
+            if (e.AgentCalled.ToUpper().StartsWith(utils.agent.dialinterface.ToUpper()))
             {
                 base.Activate();
                 base.Focus();
-                this.axLANRELIX1.CTI_FileLog(4, string.Format("队列 {0} 来电:{1}", e.valriVik_QueueName, e.valriVik_Callerid));
-                utils.callinfo.callerid = e.valriVik_Callerid;
-                utils.callinfo.callidname = e.valriVik_CalleridName;
-                utils.callinfo.channel = e.valrivik_channel;
-                utils.callinfo.uniqueID = e.valriVik_Uniqueid;
-                utils.callinfo.bridgechannel = e.valriVik_ChannelCalling;
-                utils.callinfo.bridgeuniqueID = e.valriVik_UniqueidCalling;
-                utils.callinfo.queueno = e.valriVik_QueueName;
+                this.axLANRELIX1.CTI_FileLog(4, string.Format("队列 {0} 来电:{1}", e.QueueName, e.Callerid));
+                utils.callinfo.callerid = e.Callerid;
+                utils.callinfo.callidname = e.CalleridName;
+                utils.callinfo.channel = e.channel;
+                utils.callinfo.uniqueID = e.Uniqueid;
+                utils.callinfo.bridgechannel = e.ChannelCalling;
+                utils.callinfo.bridgeuniqueID = e.UniqueidCalling;
+                utils.callinfo.queueno = e.QueueName;
                 utils.callinfo.isanswered = false;
                 // Must run before calltime is overwritten: lastcalltime takes the start time of
                 // the previous call, not this one.
@@ -224,18 +224,18 @@ namespace smartagent
                 string provinc = this.cti_getvar(utils.callinfo.bridgechannel, "MVB_PROVINCE");
                 this.tssl_billtime.Text = "通话时长";
                 this.do_popupscreen(city, provinc);
-                List<uc_agent> list = this.do_find_uc_agents("", e.valriVik_AgentName);
+                List<uc_agent> list = this.do_find_uc_agents("", e.AgentName);
                 foreach (uc_agent agent in list)
                 {
-                    agent.set_agent_callerid(e.valriVik_Callerid);
+                    agent.set_agent_callerid(e.Callerid);
                 }
             }
             else if (utils.basecfg.isadmin)
             {
-                List<uc_agent> list2 = this.do_find_uc_agents("", e.valriVik_AgentName);
+                List<uc_agent> list2 = this.do_find_uc_agents("", e.AgentName);
                 foreach (uc_agent agent2 in list2)
                 {
-                    agent2.set_agent_callerid(e.valriVik_Callerid);
+                    agent2.set_agent_callerid(e.Callerid);
                 }
             }
             // The extension panel gets every event, whether or not it is for this agent.
@@ -244,8 +244,8 @@ namespace smartagent
 
         private void axLANRELIX1_OnDial(object sender, AxDralaTro._DMVBCTIEvents_OnDialEvent e)
         {
-            string str = e.valrivik_Source.ToUpper();
-            string str2 = e.valriVik_Destination.ToUpper();
+            string str = e.Source.ToUpper();
+            string str2 = e.Destination.ToUpper();
             string dcalltype;
             string data = "";
             string city = "";
@@ -258,10 +258,10 @@ namespace smartagent
                 // destination is theirs and the agent is being called.
                 if (str.StartsWith(utils.agent.dialinterface.ToUpper()))
                 {
-                    utils.callinfo.channel = e.valrivik_Source;
-                    utils.callinfo.uniqueID = e.valriVik_SrcUniqueID;
-                    utils.callinfo.bridgechannel = e.valriVik_Destination;
-                    utils.callinfo.bridgeuniqueID = e.valriVik_DestUniqueID;
+                    utils.callinfo.channel = e.Source;
+                    utils.callinfo.uniqueID = e.SrcUniqueID;
+                    utils.callinfo.bridgechannel = e.Destination;
+                    utils.callinfo.bridgeuniqueID = e.DestUniqueID;
                     data = this.cti_getvar(utils.callinfo.channel, "MVB_CALLEE");
                     // The DIAL_NUMBER fallback covers calls where MVB_CALLEE was never set or came
                     // back empty.
@@ -298,12 +298,12 @@ namespace smartagent
                 }
                 else
                 {
-                    utils.callinfo.callerid = e.valriVik_Callerid;
-                    utils.callinfo.callidname = e.valriVik_CalleridName;
-                    utils.callinfo.channel = e.valriVik_Destination;
-                    utils.callinfo.uniqueID = e.valriVik_DestUniqueID;
-                    utils.callinfo.bridgechannel = e.valrivik_Source;
-                    utils.callinfo.bridgeuniqueID = e.valriVik_SrcUniqueID;
+                    utils.callinfo.callerid = e.Callerid;
+                    utils.callinfo.callidname = e.CalleridName;
+                    utils.callinfo.channel = e.Destination;
+                    utils.callinfo.uniqueID = e.DestUniqueID;
+                    utils.callinfo.bridgechannel = e.Source;
+                    utils.callinfo.bridgeuniqueID = e.SrcUniqueID;
                     dcalltype = this.cti_getvar(utils.callinfo.bridgechannel, "CDR(direct)");
                     if (dcalltype == "OUT")
                     {
@@ -338,7 +338,7 @@ namespace smartagent
                 utils.callinfo.queueno = "";
                 utils.callinfo.isanswered = false;
                 this.tssl_billtime.Text = "通话时长";
-                this.axLANRELIX1.CTI_FileLog(4, string.Format("收到Dial事件: 方向 {0} ,号码 {1}", dcalltype, e.valriVik_Callerid));
+                this.axLANRELIX1.CTI_FileLog(4, string.Format("收到Dial事件: 方向 {0} ,号码 {1}", dcalltype, e.Callerid));
                 this.do_popupscreen(city, provinc);
                 try
                 {
@@ -362,20 +362,20 @@ namespace smartagent
                 foreach (uc_agent agent2 in list2)
                 {
                     string str7 = agent2.get_agent();
-                    if (e.valrivik_Source.StartsWith(str7))
+                    if (e.Source.StartsWith(str7))
                     {
-                        data = this.cti_getvar(e.valrivik_Source, "MVB_CALLEE");
-                        city = this.cti_getvar(e.valrivik_Source, "MVB_CITY");
-                        provinc = this.cti_getvar(e.valrivik_Source, "MVB_PROVINCE");
+                        data = this.cti_getvar(e.Source, "MVB_CALLEE");
+                        city = this.cti_getvar(e.Source, "MVB_CITY");
+                        provinc = this.cti_getvar(e.Source, "MVB_PROVINCE");
                         if ((data == null) || (data.Length == 0))
                         {
-                            data = this.cti_getvar(e.valrivik_Source, "DIAL_NUMBER");
+                            data = this.cti_getvar(e.Source, "DIAL_NUMBER");
                         }
                         agent2.set_agent_callerid(data);
                     }
-                    else if (e.valriVik_Destination.StartsWith(str7))
+                    else if (e.Destination.StartsWith(str7))
                     {
-                        data = e.valriVik_Callerid;
+                        data = e.Callerid;
                         agent2.set_agent_callerid(data);
                     }
                 }
@@ -386,19 +386,19 @@ namespace smartagent
         private void axLANRELIX1_OnHangup(object sender, AxDralaTro._DMVBCTIEvents_OnHangupEvent e)
         {
             // Only the agent's own channel (as in OnNewchannel) ends the current call.
-            bool own = e.valrivik_channel.ToUpper().StartsWith(utils.agent.dialinterface.ToUpper() + "-");
+            bool own = e.channel.ToUpper().StartsWith(utils.agent.dialinterface.ToUpper() + "-");
             if (own)
             {
                 this.do_call_list();
                 this.do_lastcall_refresh();
             }
-            this.axLANRELIX1.CTI_FileLog(4, string.Format("拆线事件: {0} ,原因 {1}({2})", e.valrivik_channel, e.valriVik_Cause, e.valriVik_Cause_txt));
+            this.axLANRELIX1.CTI_FileLog(4, string.Format("拆线事件: {0} ,原因 {1}({2})", e.channel, e.Cause, e.Cause_txt));
             ListView view = this.listView_parklist;
             // Park list column 4 holds the parked channel. Only the first match is removed; the
             // break keeps RemoveAt from shifting later indices under the loop.
             for (int i = 0; i < view.Items.Count; i++)
             {
-                if (view.Items[i].SubItems[4].Text == e.valrivik_channel)
+                if (view.Items[i].SubItems[4].Text == e.channel)
                 {
                     this.balloon_warning(string.Format("驻留在位置 {0} 的电话 {1} 已经挂机，退出驻留列表。", view.Items[i].SubItems[1].Text, view.Items[i].SubItems[2].Text), null);
                     view.Items.RemoveAt(i);
@@ -416,7 +416,7 @@ namespace smartagent
             {
                 // Columns 3 and 4 of the talk list hold the two linked channels written by OnLink,
                 // so a hangup on either side removes the row.
-                if ((view.Items[j].SubItems[3].Text == e.valrivik_channel) || (view.Items[j].SubItems[4].Text == e.valrivik_channel))
+                if ((view.Items[j].SubItems[3].Text == e.channel) || (view.Items[j].SubItems[4].Text == e.channel))
                 {
                     view.Items.RemoveAt(j);
                     break;
@@ -447,7 +447,7 @@ namespace smartagent
         {
             // Exact match, ignoring case, of member name against the interface, unlike the prefix
             // match used for AgentCalled.
-            if (utils.agent.dialinterface.ToUpper() == e.valriVik_MemberName.ToUpper())
+            if (utils.agent.dialinterface.ToUpper() == e.MemberName.ToUpper())
             {
                 utils.callinfo.isanswered = true;
                 utils.callinfo.answertime = DateTime.Now;
@@ -457,7 +457,7 @@ namespace smartagent
 
         private void axLANRELIX1_OnAgentConnect(object sender, AxDralaTro._DMVBCTIEvents_OnAgentConnectEvent e)
         {
-            if (utils.agent.dialinterface.ToUpper() == e.valriVik_MemberName.ToUpper())
+            if (utils.agent.dialinterface.ToUpper() == e.MemberName.ToUpper())
             {
                 utils.callinfo.isanswered = true;
                 utils.callinfo.answertime = DateTime.Now;
@@ -481,13 +481,13 @@ namespace smartagent
         {
             // Exact match on the device number. The extension panel is still told about every
             // extension.
-            if (e.valriVik_Exten == utils.agent.deviceno)
+            if (e.Exten == utils.agent.deviceno)
             {
                 try
                 {
                     // If Status does not parse, devicestate keeps its previous value, unlike
                     // cti_get_devicestate, which falls back to -1.
-                    utils.callinfo.devicestate = int.Parse(e.valriVik_Status);
+                    utils.callinfo.devicestate = int.Parse(e.Status);
                     if ((utils.callinfo.devicestate == 4) && utils.agent.dialinterface.ToUpper().StartsWith("ZAP"))
                     {
                         utils.callinfo.devicestate = 0;
@@ -509,75 +509,75 @@ namespace smartagent
             Control[] controls;
             // The default queue's list lives in the agent split panel and other queues' lists live
             // in the queue tabs. Each is named "queue_" plus the queue number.
-            if (e.valriVik_Queue == this.get_default_queueno())
+            if (e.Queue == this.get_default_queueno())
             {
-                controls = this.splitContainer_agent.Panel2.Controls.Find("queue_" + e.valriVik_Queue, true);
+                controls = this.splitContainer_agent.Panel2.Controls.Find("queue_" + e.Queue, true);
             }
             else
             {
-                controls = this.tab_queue.Controls.Find("queue_" + e.valriVik_Queue, true);
+                controls = this.tab_queue.Controls.Find("queue_" + e.Queue, true);
             }
             if (controls.Length > 0)
             {
                 ListView view = (ListView) controls[0];
                 // Columns are position, caller id, and a counter that starts at "0".
-                ListViewItem item = new ListViewItem(new string[] { e.valriVik_Position.ToString(), e.valriVik_Callerid, "0" }) {
-                    Tag = e.valrivik_channel
+                ListViewItem item = new ListViewItem(new string[] { e.Position.ToString(), e.Callerid, "0" }) {
+                    Tag = e.channel
                 };
                 // The channel is stored as the item's name so OnLeave can find this row with
                 // Items.Find.
-                item.Name = item.SubItems[0].Name = e.valrivik_channel;
-                item.SubItems[0].Tag = e.valriVik_Uniqueid;
+                item.Name = item.SubItems[0].Name = e.channel;
+                item.SubItems[0].Tag = e.Uniqueid;
                 view.Items.Add(item);
             }
-            this.axLANRELIX1.CTI_FileLog(4, string.Format("呼叫进入队列事件: {0} , {1}", e.valriVik_Callerid, e.valriVik_Queue));
+            this.axLANRELIX1.CTI_FileLog(4, string.Format("呼叫进入队列事件: {0} , {1}", e.Callerid, e.Queue));
         }
 
         private void axLANRELIX1_OnLeave(object sender, AxDralaTro._DMVBCTIEvents_OnLeaveEvent e)
         {
             ListView control;
-            if (e.valriVik_Queue == this.get_default_queueno())
+            if (e.Queue == this.get_default_queueno())
             {
                 // Unlike OnJoin, this indexes the Find result directly, so the queue's list must
                 // already exist when a Leave arrives.
-                control = (ListView) this.splitContainer_agent.Panel2.Controls.Find("queue_" + e.valriVik_Queue, true)[0];
+                control = (ListView) this.splitContainer_agent.Panel2.Controls.Find("queue_" + e.Queue, true)[0];
             }
             else
             {
-                control = (ListView) this.tab_queue.Controls.Find("queue_" + e.valriVik_Queue, true)[0];
+                control = (ListView) this.tab_queue.Controls.Find("queue_" + e.Queue, true)[0];
             }
-            ListViewItem[] items = control.Items.Find(e.valrivik_channel, true);
+            ListViewItem[] items = control.Items.Find(e.channel, true);
             if (items.Length > 0)
             {
                 control.Items.Remove(items[0]);
             }
-            this.axLANRELIX1.CTI_FileLog(4, string.Format("呼叫离开队列事件: {0} , {1}", e.valrivik_channel, e.valriVik_Queue));
+            this.axLANRELIX1.CTI_FileLog(4, string.Format("呼叫离开队列事件: {0} , {1}", e.channel, e.Queue));
         }
 
         private void axLANRELIX1_OnLink(object sender, AxDralaTro._DMVBCTIEvents_OnLinkEvent e)
         {
             // The event's channel only needs to prefix the stored channel, so a link on either leg
             // marks the current call answered.
-            if (utils.callinfo.channel.StartsWith(e.valriVik_Channel1) || utils.callinfo.channel.StartsWith(e.valriVik_Channel2))
+            if (utils.callinfo.channel.StartsWith(e.Channel1) || utils.callinfo.channel.StartsWith(e.Channel2))
             {
                 utils.callinfo.isanswered = true;
                 utils.callinfo.answertime = DateTime.Now;
                 this.do_billtime_refresh(true);
                 this.tsl_callerid.ForeColor = Color.Red;
-                this.axLANRELIX1.CTI_FileLog(4, string.Format("接通事件: {0} , {1}   {0} , {1}", new object[] { e.valriVik_CallerID1, e.valriVik_CallerID2, e.valriVik_Channel1, e.valriVik_Channel2 }));
+                this.axLANRELIX1.CTI_FileLog(4, string.Format("接通事件: {0} , {1}   {0} , {1}", new object[] { e.CallerID1, e.CallerID2, e.Channel1, e.Channel2 }));
             }
-            if (((e.valriVik_Channel1 != null) || (e.valriVik_Channel2 != null)) && ((e.valriVik_Channel1.Length != 0) || (e.valriVik_Channel2.Length != 0)))
+            if (((e.Channel1 != null) || (e.Channel2 != null)) && ((e.Channel1.Length != 0) || (e.Channel2.Length != 0)))
             {
                 // Columns are time, the two caller ids and the two channels. OnHangup relies on
                 // the channels being at 3 and 4.
-                ListViewItem item = new ListViewItem(new string[] { DateTime.Now.ToString("HH时mm分ss秒"), e.valriVik_CallerID1, e.valriVik_CallerID2, e.valriVik_Channel1, e.valriVik_Channel2 }) {
-                    Tag = e.valriVik_Channel1
+                ListViewItem item = new ListViewItem(new string[] { DateTime.Now.ToString("HH时mm分ss秒"), e.CallerID1, e.CallerID2, e.Channel1, e.Channel2 }) {
+                    Tag = e.Channel1
                 };
-                item.SubItems[0].Name = e.valriVik_CallerID1;
-                item.SubItems[0].Tag = e.valriVik_CallerID2;
+                item.SubItems[0].Name = e.CallerID1;
+                item.SubItems[0].Tag = e.CallerID2;
                 this.listView_talk.Items.Add(item);
                 this.uC_Extens_main.onLink(e);
-                this.axLANRELIX1.CTI_FileLog(4, string.Format("收到Link事件: 编号 {0} , {1} ,{2} ,{3} ,{4}", new object[] { e.id, e.valriVik_CallerID1, e.valriVik_CallerID2, e.valriVik_Channel1, e.valriVik_Channel2 }));
+                this.axLANRELIX1.CTI_FileLog(4, string.Format("收到Link事件: 编号 {0} , {1} ,{2} ,{3} ,{4}", new object[] { e.id, e.CallerID1, e.CallerID2, e.Channel1, e.Channel2 }));
             }
         }
 
@@ -585,9 +585,9 @@ namespace smartagent
         {
             // Mailbox is matched by prefix, so a mailbox with a context suffix after the agent
             // number still counts.
-            if (e.valriVik_Mailbox.StartsWith(utils.agent.agentno))
+            if (e.Mailbox.StartsWith(utils.agent.agentno))
             {
-                this.do_voicemail_refresh(e.valriVik_New, e.valriVik_Waiting, e.valriVik_Old);
+                this.do_voicemail_refresh(e.New, e.Waiting, e.Old);
             }
         }
 
@@ -597,19 +597,19 @@ namespace smartagent
 
         private void axLANRELIX1_OnOriginateFailure(object sender, AxDralaTro._DMVBCTIEvents_OnOriginateFailureEvent e)
         {
-            this.axLANRELIX1.CTI_FileLog(4, string.Format("收到OriginateFailure事件: 编号 {0} ,{1} ,{2},{3} ,{4} ,{5}", new object[] { e.id, e.valrivik_channel, e.valrivik_context, e.valriVik_Exten, e.valriVik_Reason, e.valriVik_Uniqueid }));
+            this.axLANRELIX1.CTI_FileLog(4, string.Format("收到OriginateFailure事件: 编号 {0} ,{1} ,{2},{3} ,{4} ,{5}", new object[] { e.id, e.channel, e.context, e.Exten, e.Reason, e.Uniqueid }));
         }
 
         private void axLANRELIX1_OnParkedCall(object sender, AxDralaTro._DMVBCTIEvents_OnParkedCallEvent e)
         {
             // Admins list every parked call. Other agents list only calls parked from their own
             // interface.
-            if (utils.basecfg.isadmin || e.valriVik_From.ToUpper().StartsWith(utils.agent.dialinterface.ToUpper()))
+            if (utils.basecfg.isadmin || e.From.ToUpper().StartsWith(utils.agent.dialinterface.ToUpper()))
             {
                 ListView view = this.listView_parklist;
                 // Column 1 holds the parking position, matched by GiveUp and TimeOut. Column 4
                 // holds the channel, matched by OnHangup.
-                ListViewItem item = new ListViewItem(new string[] { DateTime.Now.ToString("HH时mm分ss秒"), e.valriVik_Exten, e.valriVik_Callerid, e.valriVik_From, e.valrivik_channel, e.valrivik_timeout.ToString() }) {
+                ListViewItem item = new ListViewItem(new string[] { DateTime.Now.ToString("HH时mm分ss秒"), e.Exten, e.Callerid, e.From, e.channel, e.timeout.ToString() }) {
                     // Tag and name take the caller id of the agent's current call, not the parked
                     // caller's id.
                     Tag = utils.callinfo.callerid
@@ -617,7 +617,7 @@ namespace smartagent
                 item.SubItems[0].Name = utils.callinfo.callerid;
                 item.SubItems[0].Tag = utils.callinfo.callerid;
                 view.Items.Add(item);
-                this.axLANRELIX1.CTI_FileLog(4, string.Format("收到Parked事件: 编号 {0} ,位置 {1} ,号码 {2}", e.id, e.valriVik_Exten, e.valriVik_Callerid));
+                this.axLANRELIX1.CTI_FileLog(4, string.Format("收到Parked事件: 编号 {0} ,位置 {1} ,号码 {2}", e.id, e.Exten, e.Callerid));
             }
         }
 
@@ -627,7 +627,7 @@ namespace smartagent
             for (int i = 0; i < view.Items.Count; i++)
             {
                 // Matches on parking position; only the first row with that position is removed.
-                if (view.Items[i].SubItems[1].Text == e.valriVik_Exten)
+                if (view.Items[i].SubItems[1].Text == e.Exten)
                 {
                     view.Items.RemoveAt(i);
                     if (view.Items.Count == 0)
@@ -635,7 +635,7 @@ namespace smartagent
                         this.tsb_unpark.Visible = false;
                         this.tsb_unpark.Enabled = false;
                     }
-                    this.balloon_warning(string.Format("驻留在位置 {0} 的电话 {1} 已经挂机，退出驻留列表。", e.valriVik_Exten, e.valriVik_Callerid), null);
+                    this.balloon_warning(string.Format("驻留在位置 {0} 的电话 {1} 已经挂机，退出驻留列表。", e.Exten, e.Callerid), null);
                     break;
                 }
             }
@@ -668,10 +668,10 @@ namespace smartagent
         {
             // Only the default queue drives the agent's own status. Events for other queues update
             // the widgets alone.
-            if ((e.valriVik_Location.ToUpper() == utils.agent.dialinterface.ToUpper()) && (e.valriVik_Queue == this.get_default_queueno()))
+            if ((e.Location.ToUpper() == utils.agent.dialinterface.ToUpper()) && (e.Queue == this.get_default_queueno()))
             {
                 // Any membership other than "dynamic" is treated as static.
-                if (e.valriVik_Membership.ToLower() == "dynamic")
+                if (e.Membership.ToLower() == "dynamic")
                 {
                     utils.agent.isstatic = false;
                 }
@@ -680,7 +680,7 @@ namespace smartagent
                     utils.agent.isstatic = true;
                 }
                 utils.agent.isadded = true;
-                if (e.valriVik_Paused == 1)
+                if (e.Paused == 1)
                 {
                     utils.agent.ispaused = true;
                 }
@@ -688,22 +688,22 @@ namespace smartagent
                 {
                     utils.agent.ispaused = false;
                 }
-                utils.agent.agentstatus = e.valriVik_Status;
+                utils.agent.agentstatus = e.Status;
                 this.do_toolbar_status();
-                this.axLANRELIX1.CTI_FileLog(4, string.Format("坐席 {0} 在队列 {1} 上线", e.valriVik_MemberName, e.valriVik_Queue));
-                this.balloon_info(string.Format("坐席 {0} 在队列 {1} 上线", e.valriVik_MemberName, e.valriVik_Queue), "坐席状态");
+                this.axLANRELIX1.CTI_FileLog(4, string.Format("坐席 {0} 在队列 {1} 上线", e.MemberName, e.Queue));
+                this.balloon_info(string.Format("坐席 {0} 在队列 {1} 上线", e.MemberName, e.Queue), "坐席状态");
             }
-            FlowLayoutPanel panel = this.do_find_queuelayout(e.valriVik_Queue, null);
+            FlowLayoutPanel panel = this.do_find_queuelayout(e.Queue, null);
             if (panel != null)
             {
-                uc_agent item = new uc_agent(e.valriVik_Queue, e.valriVik_Location, e.valriVik_MemberName);
-                item.set_agent_status(e.valriVik_Status);
-                item.set_agent_pause(e.valriVik_Paused);
-                item.set_agent_ship(e.valriVik_Membership);
-                item.set_agent_name(e.valriVik_MemberName);
+                uc_agent item = new uc_agent(e.Queue, e.Location, e.MemberName);
+                item.set_agent_status(e.Status);
+                item.set_agent_pause(e.Paused);
+                item.set_agent_ship(e.Membership);
+                item.set_agent_name(e.MemberName);
                 // The "agent_" name is how Removed and QueueMember find this widget again. This
                 // handler adds one even if a widget with that name already exists.
-                item.Name = "agent_" + e.valriVik_MemberName;
+                item.Name = "agent_" + e.MemberName;
                 panel.Controls.Add(item);
             }
             this.uC_Extens_main.OnQueueMemberAdded(e);
@@ -711,9 +711,9 @@ namespace smartagent
 
         private void axLANRELIX1_OnQueueMemberPaused(object sender, AxDralaTro._DMVBCTIEvents_OnQueueMemberPausedEvent e)
         {
-            if ((e.valriVik_Location.ToUpper() == utils.agent.dialinterface.ToUpper()) && (e.valriVik_Queue == this.get_default_queueno()))
+            if ((e.Location.ToUpper() == utils.agent.dialinterface.ToUpper()) && (e.Queue == this.get_default_queueno()))
             {
-                if (e.valriVik_Paused == 1)
+                if (e.Paused == 1)
                 {
                     utils.agent.ispaused = true;
                 }
@@ -722,21 +722,21 @@ namespace smartagent
                     utils.agent.ispaused = false;
                 }
                 this.do_toolbar_status();
-                if (e.valriVik_Paused == 1)
+                if (e.Paused == 1)
                 {
-                    this.balloon_info("坐席" + e.valriVik_MemberName + "示忙。", "坐席状态");
+                    this.balloon_info("坐席" + e.MemberName + "示忙。", "坐席状态");
                 }
                 else
                 {
-                    this.balloon_info("坐席" + e.valriVik_MemberName + "示闲。", "坐席状态");
+                    this.balloon_info("坐席" + e.MemberName + "示闲。", "坐席状态");
                 }
-                this.axLANRELIX1.CTI_FileLog(4, string.Format("坐席:{0} ,队列:{1}, 状态:{2}", e.valriVik_MemberName, e.valriVik_Queue, e.valriVik_Paused));
+                this.axLANRELIX1.CTI_FileLog(4, string.Format("坐席:{0} ,队列:{1}, 状态:{2}", e.MemberName, e.Queue, e.Paused));
             }
             List<uc_agent> list = null;
             // Non-admins update widgets only for events about their own interface.
-            if (utils.basecfg.isadmin || (e.valriVik_Location.ToUpper() == utils.agent.dialinterface.ToUpper()))
+            if (utils.basecfg.isadmin || (e.Location.ToUpper() == utils.agent.dialinterface.ToUpper()))
             {
-                list = this.do_find_uc_agents(e.valriVik_Queue, e.valriVik_MemberName);
+                list = this.do_find_uc_agents(e.Queue, e.MemberName);
             }
             if (list != null)
             {
@@ -744,9 +744,9 @@ namespace smartagent
                 {
                     // Of the widgets found by queue and member name, only the one whose interface
                     // equals the event location, case-sensitive, is changed.
-                    if (agent.get_agent().Equals(e.valriVik_Location))
+                    if (agent.get_agent().Equals(e.Location))
                     {
-                        agent.set_agent_pause(e.valriVik_Paused);
+                        agent.set_agent_pause(e.Paused);
                     }
                 }
             }
@@ -754,7 +754,7 @@ namespace smartagent
 
         private void axLANRELIX1_OnQueueMemberRemoved(object sender, AxDralaTro._DMVBCTIEvents_OnQueueMemberRemovedEvent e)
         {
-            if ((e.valriVik_Location.ToUpper() == utils.agent.dialinterface.ToUpper()) && (e.valriVik_Queue == this.get_default_queueno()))
+            if ((e.Location.ToUpper() == utils.agent.dialinterface.ToUpper()) && (e.Queue == this.get_default_queueno()))
             {
                 utils.agent.isadded = false;
                 // Leaving the default queue marks the agent paused, dynamic and status 0 until a
@@ -762,15 +762,15 @@ namespace smartagent
                 utils.agent.ispaused = true;
                 utils.agent.isstatic = false;
                 utils.agent.agentstatus = 0;
-                this.axLANRELIX1.CTI_FileLog(4, string.Format("坐席 {0 }在队列 {1} 下线", e.valriVik_MemberName, e.valriVik_Queue));
-                this.balloon_info(string.Format("坐席 {0} 在队列 {1} 下线", e.valriVik_MemberName, e.valriVik_Queue), "坐席状态");
+                this.axLANRELIX1.CTI_FileLog(4, string.Format("坐席 {0 }在队列 {1} 下线", e.MemberName, e.Queue));
+                this.balloon_info(string.Format("坐席 {0} 在队列 {1} 下线", e.MemberName, e.Queue), "坐席状态");
                 this.do_toolbar_status();
             }
-            FlowLayoutPanel panel = this.do_find_queuelayout(e.valriVik_Queue, null);
+            FlowLayoutPanel panel = this.do_find_queuelayout(e.Queue, null);
             if (panel != null)
             {
                 // Finds the widget by its "agent_" name; if none exists, nothing is removed.
-                Control[] controls = panel.Controls.Find("agent_" + e.valriVik_MemberName, true);
+                Control[] controls = panel.Controls.Find("agent_" + e.MemberName, true);
                 if (controls.Length > 0)
                 {
                     panel.Controls.Remove(controls[0]);
@@ -818,14 +818,14 @@ namespace smartagent
         private void axLANRELIX1_OnQueueParams(object sender, AxDralaTro._DMVBCTIEvents_OnQueueParamsEvent e)
         {
             // Each queue reported by the server gets its own tab.
-            this.create_queue_tabpage(e.valriVik_Queue);
+            this.create_queue_tabpage(e.Queue);
         }
 
         private void axLANRELIX1_OnQueueMember(object sender, AxDralaTro._DMVBCTIEvents_OnQueueMemberEvent e)
         {
-            if ((e.valriVik_Location.ToUpper() == utils.agent.dialinterface.ToUpper()) && (e.valriVik_Queue == this.get_default_queueno()))
+            if ((e.Location.ToUpper() == utils.agent.dialinterface.ToUpper()) && (e.Queue == this.get_default_queueno()))
             {
-                if (e.valriVik_Membership.ToLower() == "dynamic")
+                if (e.Membership.ToLower() == "dynamic")
                 {
                     utils.agent.isstatic = false;
                 }
@@ -834,7 +834,7 @@ namespace smartagent
                     utils.agent.isstatic = true;
                 }
                 utils.agent.isadded = true;
-                if (e.valriVik_Paused == 1)
+                if (e.Paused == 1)
                 {
                     utils.agent.ispaused = true;
                 }
@@ -842,24 +842,24 @@ namespace smartagent
                 {
                     utils.agent.ispaused = false;
                 }
-                utils.agent.agentstatus = e.valriVik_Status;
+                utils.agent.agentstatus = e.Status;
                 this.do_toolbar_status();
-                this.axLANRELIX1.CTI_FileLog(4, string.Format("OnQueueMember:坐席 {0}, 队列 {1}, 状态 {2}, 类型 {3}", new object[] { e.valriVik_MemberName, e.valriVik_Queue, e.valriVik_Paused, e.valriVik_Membership }));
+                this.axLANRELIX1.CTI_FileLog(4, string.Format("OnQueueMember:坐席 {0}, 队列 {1}, 状态 {2}, 类型 {3}", new object[] { e.MemberName, e.Queue, e.Paused, e.Membership }));
             }
-            FlowLayoutPanel panel = this.do_find_queuelayout(e.valriVik_Queue, null);
+            FlowLayoutPanel panel = this.do_find_queuelayout(e.Queue, null);
             if (panel != null)
             {
-                Control[] controls = panel.Controls.Find("agent_" + e.valriVik_MemberName, true);
+                Control[] controls = panel.Controls.Find("agent_" + e.MemberName, true);
                 // A widget is created only if none with this name exists, so repeated member
                 // listings do not add duplicates.
                 if (controls.Length == 0)
                 {
-                    uc_agent item = new uc_agent(e.valriVik_Queue, e.valriVik_Location, e.valriVik_MemberName);
-                    item.set_agent_name(e.valriVik_MemberName);
-                    item.set_agent_pause(e.valriVik_Paused);
-                    item.set_agent_ship(e.valriVik_Membership);
-                    item.set_agent_status(e.valriVik_Status);
-                    item.Name = "agent_" + e.valriVik_MemberName;
+                    uc_agent item = new uc_agent(e.Queue, e.Location, e.MemberName);
+                    item.set_agent_name(e.MemberName);
+                    item.set_agent_pause(e.Paused);
+                    item.set_agent_ship(e.Membership);
+                    item.set_agent_status(e.Status);
+                    item.Name = "agent_" + e.MemberName;
                     panel.Controls.Add(item);
                 }
             }

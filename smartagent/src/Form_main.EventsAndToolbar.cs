@@ -18,23 +18,23 @@ namespace smartagent
         private void axLANRELIX1_OnQueueEntry(object sender, AxDralaTro._DMVBCTIEvents_OnQueueEntryEvent e)
         {
             ListView lv;
-            if (get_default_queueno() == e.valriVik_Queue)
+            if (get_default_queueno() == e.Queue)
             {
-                lv = (ListView)splitContainer_agent.Panel2.Controls.Find("queue_" + e.valriVik_Queue, true)[0];
+                lv = (ListView)splitContainer_agent.Panel2.Controls.Find("queue_" + e.Queue, true)[0];
             }
             else
             {
-                lv = (ListView)tab_queue.Controls.Find("queue_" + e.valriVik_Queue, true)[0];
+                lv = (ListView)tab_queue.Controls.Find("queue_" + e.Queue, true)[0];
             }
 
             // Columns are position, caller ID and wait. The channel is also kept on the first
             // subitem's Name and Tag.
-            ListViewItem lvi = new ListViewItem(new string[] { e.valriVik_Position, e.valriVik_Callerid, e.valriVik_Wait.ToString() });
-            lvi.Name = lvi.SubItems[0].Name = e.valrivik_channel;
-            lvi.SubItems[0].Tag = e.valrivik_channel;
+            ListViewItem lvi = new ListViewItem(new string[] { e.Position, e.Callerid, e.Wait.ToString() });
+            lvi.Name = lvi.SubItems[0].Name = e.channel;
+            lvi.SubItems[0].Tag = e.channel;
             lv.Items.Add(lvi);
 
-            axLANRELIX1.CTI_FileLog(4, String.Format("OnQueueEntry:队列 {0}, 号码 {1}, 通道 {2}", e.valriVik_Queue, e.valriVik_Callerid, e.valrivik_channel));
+            axLANRELIX1.CTI_FileLog(4, String.Format("OnQueueEntry:队列 {0}, 号码 {1}, 通道 {2}", e.Queue, e.Callerid, e.channel));
         }
 
         private void axLANRELIX1_OnQueueStatusComplete(object sender, AxDralaTro._DMVBCTIEvents_OnQueueStatusCompleteEvent e)
@@ -50,7 +50,7 @@ namespace smartagent
         {
             bool b = false;
 
-            if (e.valriVik_State.ToUpper().Equals("UP") == false) return;
+            if (e.State.ToUpper().Equals("UP") == false) return;
 
             // Row layout is: 0 time, 1 caller ID when a context is present, 2 caller ID when there
             // is none, and 3 and 4 the channel and its link. The channel goes in column 3 when a
@@ -60,12 +60,12 @@ namespace smartagent
             // Rows are matched on column 3 only, and only the first match is updated.
             for (int i = 0; i < listview.Items.Count; i++)
             {
-                if (listview.Items[i].SubItems[3].Text == e.valrivik_channel)
+                if (listview.Items[i].SubItems[3].Text == e.channel)
                 {
-                    if (e.valrivik_context == null || e.valrivik_context.Length == 0)
-                        listview.Items[i].SubItems[2].Text = e.valriVik_Callerid;
+                    if (e.context == null || e.context.Length == 0)
+                        listview.Items[i].SubItems[2].Text = e.Callerid;
                     else
-                        listview.Items[i].SubItems[1].Text = e.valriVik_Callerid;
+                        listview.Items[i].SubItems[1].Text = e.Callerid;
 
                     b = true;
                     break;
@@ -74,13 +74,13 @@ namespace smartagent
             if (b == false)
             {
                 ListViewItem lvi;
-                if (e.valrivik_context == null || e.valrivik_context.Length == 0)
-                    lvi = new ListViewItem(new string[] { DateTime.Now.ToString("HH时mm分ss秒"), "", e.valriVik_Callerid, e.valriVik_Link, e.valrivik_channel });
+                if (e.context == null || e.context.Length == 0)
+                    lvi = new ListViewItem(new string[] { DateTime.Now.ToString("HH时mm分ss秒"), "", e.Callerid, e.Link, e.channel });
                 else
-                    lvi = new ListViewItem(new string[] { DateTime.Now.ToString("HH时mm分ss秒"), e.valriVik_Callerid, "", e.valrivik_channel, e.valriVik_Link });
+                    lvi = new ListViewItem(new string[] { DateTime.Now.ToString("HH时mm分ss秒"), e.Callerid, "", e.channel, e.Link });
 
-                lvi.Tag = e.valrivik_channel;
-                lvi.SubItems[0].Name = e.valriVik_Callerid;
+                lvi.Tag = e.channel;
+                lvi.SubItems[0].Name = e.Callerid;
                 lvi.SubItems[0].Tag = "";
 
                 listview.Items.Add(lvi);
@@ -89,10 +89,10 @@ namespace smartagent
             this.uC_Extens_main.onStatus(e);
             axLANRELIX1.CTI_FileLog(4, String.Format("收到OnStatus事件: 编号 {0} , {1} ,{2} ,{3} ,{4}",
                                                                                                             e.id,
-                                                                                                            e.valriVik_Callerid,
+                                                                                                            e.Callerid,
                                                                                                             "",
-                                                                                                            e.valrivik_channel,
-                                                                                                            e.valriVik_Link));
+                                                                                                            e.channel,
+                                                                                                            e.Link));
         }
 
         private void axLANRELIX1_OnShutdown(object sender, AxDralaTro._DMVBCTIEvents_OnShutdownEvent e)
@@ -144,11 +144,11 @@ namespace smartagent
         {
             // Because the From channel is upper-cased before the prefix test, this agent's own
             // pickups only match when dialinterface is held in upper case.
-            if (e.valriVik_From.ToUpper().StartsWith(utils.agent.dialinterface))
+            if (e.From.ToUpper().StartsWith(utils.agent.dialinterface))
             {
-                utils.callinfo.callerid = e.valriVik_Callerid;
-                utils.callinfo.channel = e.valriVik_From;
-                utils.callinfo.bridgechannel = e.valrivik_channel;
+                utils.callinfo.callerid = e.Callerid;
+                utils.callinfo.channel = e.From;
+                utils.callinfo.bridgechannel = e.channel;
             }
 
             ListView listview = listView_parklist;
@@ -156,7 +156,7 @@ namespace smartagent
             // Parked rows are keyed by the parking extension in column 1.
             for (int i = 0; i < listview.Items.Count; i++)
             {
-                if (listview.Items[i].SubItems[1].Text == e.valriVik_Exten)
+                if (listview.Items[i].SubItems[1].Text == e.Exten)
                 {
                     listview.Items.RemoveAt(i);
                     // Once the last parked call is gone, the unpark button is hidden and disabled
@@ -169,7 +169,7 @@ namespace smartagent
                     break;
                 }
             }
-            axLANRELIX1.CTI_FileLog(4, String.Format("OnUnParkedCall: {0} ,{1} ,{2} ,{3} ", e.valriVik_Callerid, e.valrivik_channel, e.valriVik_Exten, e.valriVik_From));
+            axLANRELIX1.CTI_FileLog(4, String.Format("OnUnParkedCall: {0} ,{1} ,{2} ,{3} ", e.Callerid, e.channel, e.Exten, e.From));
         }
 
         private void axLANRELIX1_OnStatusComplete(object sender, AxDralaTro._DMVBCTIEvents_OnStatusCompleteEvent e)
@@ -179,7 +179,7 @@ namespace smartagent
 
         private void axLANRELIX1_OnUserEvent(object sender, AxDralaTro._DMVBCTIEvents_OnUserEventEvent e)
         {
-            axLANRELIX1.CTI_FileLog(4, String.Format("OnUserEvent用户事件:{0}", e.valriVik_OrigMSG));
+            axLANRELIX1.CTI_FileLog(4, String.Format("OnUserEvent用户事件:{0}", e.OrigMSG));
         }
 
         private void comboBox_url_SelectedIndexChanged(object sender, EventArgs e)
@@ -238,21 +238,21 @@ namespace smartagent
             // Abandoned-caller balloons are shown only to admins.
             if (utils.basecfg.isadmin)
             {
-                String s = String.Format("排在队列{0}第{1}位的呼叫者{2}已放弃,共排队{3}秒。", e.valriVik_Queue, e.valriVik_Position, e.valriVik_Callerid, e.valriVik_HoldTime);
+                String s = String.Format("排在队列{0}第{1}位的呼叫者{2}已放弃,共排队{3}秒。", e.Queue, e.Position, e.Callerid, e.HoldTime);
                 balloon_warning(s, null);
             }
         }
 
         private void axLANRELIX1_OnUnhold(object sender, AxDralaTro._DMVBCTIEvents_OnUnholdEvent e)
         {
-            axLANRELIX1.CTI_FileLog(4, String.Format("OnUnhold取消呼叫保持:{0}", e.valrivik_channel));
+            axLANRELIX1.CTI_FileLog(4, String.Format("OnUnhold取消呼叫保持:{0}", e.channel));
 
             this.uC_Extens_main.onUnhold(e);
         }
 
         private void axLANRELIX1_OnMusicOnHold(object sender, AxDralaTro._DMVBCTIEvents_OnMusicOnHoldEvent e)
         {
-            axLANRELIX1.CTI_FileLog(4, String.Format("OnMusicOnHold呼叫保持:{0}", e.valrivik_channel));
+            axLANRELIX1.CTI_FileLog(4, String.Format("OnMusicOnHold呼叫保持:{0}", e.channel));
         }
 
         private void axLANRELIX1_OnNewstate(object sender, AxDralaTro._DMVBCTIEvents_OnNewstateEvent e)
@@ -265,7 +265,7 @@ namespace smartagent
 
         private void axLANRELIX1_OnAgentDump(object sender, AxDralaTro._DMVBCTIEvents_OnAgentDumpEvent e)
         {
-            axLANRELIX1.CTI_FileLog(4, String.Format("OnAgentDump坐席拒接:{0} {1} {2}", e.valriVik_MemberName, e.valriVik_Queue, e.valrivik_channel));
+            axLANRELIX1.CTI_FileLog(4, String.Format("OnAgentDump坐席拒接:{0} {1} {2}", e.MemberName, e.Queue, e.channel));
         }
 
         private void axLANRELIX1_OnAlarm(object sender, AxDralaTro._DMVBCTIEvents_OnAlarmEvent e)

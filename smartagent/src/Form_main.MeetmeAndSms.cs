@@ -387,7 +387,7 @@ namespace smartagent
                 TreeNode findnode = null;
                 foreach (TreeNode node in this.treeView_meetme.Nodes[0].Nodes)
                 {
-                    if (node.Tag.ToString() == e.valriVik_Meetme)
+                    if (node.Tag.ToString() == e.Meetme)
                     {
                         findnode = node;
                         break;
@@ -404,7 +404,7 @@ namespace smartagent
                 //刷新会议室下的成员
                 foreach (TreeNode node in this.treeView_meetme.Nodes[0].Nodes)
                 {
-                    if (node.Tag.ToString() == e.valriVik_Meetme)
+                    if (node.Tag.ToString() == e.Meetme)
                     {
                         findnode = node;
                         break;
@@ -412,9 +412,9 @@ namespace smartagent
                 }
                 // Member rows are reloaded only for the conference currently selected. The rebuild
                 // at 362 has already cleared the member list.
-                if (findnode!=null && treeView_meetme.SelectedNode.Tag.ToString() == e.valriVik_Meetme) 
+                if (findnode!=null && treeView_meetme.SelectedNode.Tag.ToString() == e.Meetme) 
                 {
-                    do_meetme_refresh(e.valriVik_Meetme);
+                    do_meetme_refresh(e.Meetme);
                 }
             }
         }

@@ -276,10 +276,10 @@ namespace smartagent
             // Only channels of this agent's own interface are tracked. The match is
             // case-insensitive and needs the "-" after the name, so with interface "SIP/8001" the
             // channel "sip/8001-0000001a" matches but "SIP/80011-…" does not.
-            if (e.valrivik_channel.ToUpper().StartsWith(utils.agent.dialinterface.ToUpper()+"-") )
+            if (e.channel.ToUpper().StartsWith(utils.agent.dialinterface.ToUpper()+"-") )
             {
-                utils.callinfo.channel = e.valrivik_channel;
-                utils.callinfo.uniqueID= e.valriVik_Uniqueid;
+                utils.callinfo.channel = e.channel;
+                utils.callinfo.uniqueID= e.Uniqueid;
             }
         }
      

@@ -292,23 +292,23 @@ namespace smartagent
 				return;
 			}
 			
-			string channel1 = e.valriVik_Channel1;
-			string channel2 = e.valriVik_Channel2;
-			string uniqueid1 = e.valriVik_Uniqueid1;
-			string uniqueid2 = e.valriVik_Uniqueid2;
-			string callerid1 = e.valriVik_CallerID1;
-			string callerid2 = e.valriVik_CallerID2;
+			string channel1 = e.Channel1;
+			string channel2 = e.Channel2;
+			string uniqueid1 = e.Uniqueid1;
+			string uniqueid2 = e.Uniqueid2;
+			string callerid1 = e.CallerID1;
+			string callerid2 = e.CallerID2;
 			
 			// The first channel is counted as an answered outgoing call and the second as an
 			// answered incoming call. Each side records the other side's caller ID.
 			UC_Extension tel1 = getUceByChannel(channel1);
 			if(tel1 != null){
-				tel1.setLinkPhoneno(e.valriVik_CallerID2);
+				tel1.setLinkPhoneno(e.CallerID2);
 				tel1.setLinkTime(DateTime.Now);
-				tel1.channel = e.valriVik_Channel1;
-				tel1.linkChannel = e.valriVik_Channel2;
-				tel1.uniqueid = e.valriVik_Uniqueid1;
-				tel1.linkUniqueid = e.valriVik_Uniqueid2;
+				tel1.channel = e.Channel1;
+				tel1.linkChannel = e.Channel2;
+				tel1.uniqueid = e.Uniqueid1;
+				tel1.linkUniqueid = e.Uniqueid2;
 				tel1.setSumCallOutAnswered(tel1.getSumCallOutAnswered() + 1);
 				
 				tel1.timerStart();
@@ -316,12 +316,12 @@ namespace smartagent
 			
 			UC_Extension tel2 = getUceByChannel(channel2);
 			if(tel2 != null){
-				tel2.setLinkPhoneno(e.valriVik_CallerID1);
+				tel2.setLinkPhoneno(e.CallerID1);
 				tel2.setLinkTime(DateTime.Now);
-				tel2.channel = e.valriVik_Channel2;
-				tel2.linkChannel = e.valriVik_Channel1;
-				tel2.uniqueid = e.valriVik_Uniqueid2;
-				tel2.linkUniqueid = e.valriVik_Uniqueid1;
+				tel2.channel = e.Channel2;
+				tel2.linkChannel = e.Channel1;
+				tel2.uniqueid = e.Uniqueid2;
+				tel2.linkUniqueid = e.Uniqueid1;
 				tel2.setSumCallInAnswered(tel2.getSumCallInAnswered() + 1);
 				
 				tel2.timerStart();
@@ -357,11 +357,11 @@ namespace smartagent
 				return;
 			}
 			
-			string channel = e.valrivik_channel;
-			string chanLink = e.valriVik_Link;
-			string chanUniqueid = e.valriVik_Uniqueid;
-			string chanCallerid = e.valriVik_Callerid;
-			string chanCalleridname = e.valriVik_CalleridName;
+			string channel = e.channel;
+			string chanLink = e.Link;
+			string chanUniqueid = e.Uniqueid;
+			string chanCallerid = e.Callerid;
+			string chanCalleridname = e.CalleridName;
 			
 			UC_Extension uce = getUceByChannel(channel);
 			
@@ -390,7 +390,7 @@ namespace smartagent
 				return;
 			}
 			
-			UC_Extension uce = getUceByChannel(e.valrivik_channel);
+			UC_Extension uce = getUceByChannel(e.channel);
 			
 			if(uce != null){
 				uce.setHold(false);
@@ -417,13 +417,13 @@ namespace smartagent
 				return;
 			}
 			
-			if(allDeviceLists.ContainsKey(e.valriVik_Exten)){
+			if(allDeviceLists.ContainsKey(e.Exten)){
 					try {
 						// A non-numeric status shows a message. Events for device numbers that
 						// were never loaded are ignored.
-						int nStatus = int.Parse(e.valriVik_Status);
-						allDeviceLists[e.valriVik_Exten].setIntStatus(nStatus);
-						updateDisplayByStatus(allDeviceLists[e.valriVik_Exten]);
+						int nStatus = int.Parse(e.Status);
+						allDeviceLists[e.Exten].setIntStatus(nStatus);
+						updateDisplayByStatus(allDeviceLists[e.Exten]);
 					} catch (Exception ex) {
 						MessageBox.Show("处理设备状态错误:"+ex.Message + "(" + ex.Source + ")");
 					}
@@ -543,12 +543,12 @@ namespace smartagent
 			if(eventCatch == false){
 				return;
 			}
-			string callerid = e.valriVik_Callerid;
-			string calleridname = e.valriVik_CalleridName;
-			string destination = e.valriVik_Destination;
-			string destUniqueID = e.valriVik_DestUniqueID;
-			string source = e.valrivik_Source;
-			string srcUniqueID = e.valriVik_SrcUniqueID;
+			string callerid = e.Callerid;
+			string calleridname = e.CalleridName;
+			string destination = e.Destination;
+			string destUniqueID = e.DestUniqueID;
+			string source = e.Source;
+			string srcUniqueID = e.SrcUniqueID;
 			
 			UC_Extension uce = getUceByChannel(source);
 			if(uce != null){
@@ -621,8 +621,8 @@ namespace smartagent
 				return;
 			}
 			
-			string vb_exten = e.valriVik_Peer;
-			string sb_status = e.valriVik_PeerStatus;
+			string vb_exten = e.Peer;
+			string sb_status = e.PeerStatus;
 			
 			// Peer names are matched against dial keys exactly, with no dash stripping.
 			UC_Extension uce = getUceByDial(vb_exten);
@@ -649,14 +649,14 @@ namespace smartagent
 				return;
 			}
 			
-			string callerid  = e.valriVik_Callerid;
-			string calleridname   = e.valriVik_CalleridName;
-			string chanCalled    = e.valrivik_channel;
-			string uniqueidCalled  = e.valriVik_Uniqueid;
-			string chanCalling  = e.valriVik_ChannelCalling;
-			string uniqueidCalling  = e.valriVik_UniqueidCalling;
-			string agentcalled  = e.valriVik_AgentCalled;
-			string queuename    = e.valriVik_QueueName;
+			string callerid  = e.Callerid;
+			string calleridname   = e.CalleridName;
+			string chanCalled    = e.channel;
+			string uniqueidCalled  = e.Uniqueid;
+			string chanCalling  = e.ChannelCalling;
+			string uniqueidCalling  = e.UniqueidCalling;
+			string agentcalled  = e.AgentCalled;
+			string queuename    = e.QueueName;
 			
 			UC_Extension uce1 = getUceByChannel(chanCalling);
 			if(uce1 != null){
@@ -689,9 +689,9 @@ namespace smartagent
 		// 队列成员加入
 		public void OnQueueMemberAdded(AxDralaTro._DMVBCTIEvents_OnQueueMemberAddedEvent e)
 		{
-			string mb_MemberName = e.valriVik_MemberName;
-			string mb_Location   = e.valriVik_Location;
-			string mb_Queue      = e.valriVik_Queue;
+			string mb_MemberName = e.MemberName;
+			string mb_Location   = e.Location;
+			string mb_Queue      = e.Queue;
 			
 			UC_Extension uce = getUceByChannel(mb_Location);
 			
@@ -703,9 +703,9 @@ namespace smartagent
 		// 队列成员退出
 		public void OnQueueMemberRemoved(AxDralaTro._DMVBCTIEvents_OnQueueMemberRemovedEvent e)
 		{
-			string mb_MemberName = e.valriVik_MemberName;
-			string mb_Location   = e.valriVik_Location;
-			string mb_Queue      = e.valriVik_Queue;
+			string mb_MemberName = e.MemberName;
+			string mb_Location   = e.Location;
+			string mb_Queue      = e.Queue;
 			UC_Extension uce = getUceByChannel(mb_Location);
 			
 			if(uce != null){
@@ -715,9 +715,9 @@ namespace smartagent
 		// 队列成员信息
 		public void OnQueueMember(AxDralaTro._DMVBCTIEvents_OnQueueMemberEvent e)
 		{
-			string mb_MemberName = e.valriVik_MemberName;
-			string mb_Location   = e.valriVik_Location;
-			string mb_Queue      = e.valriVik_Queue;
+			string mb_MemberName = e.MemberName;
+			string mb_Location   = e.Location;
+			string mb_Queue      = e.Queue;
 			UC_Extension uce = getUceByChannel(mb_Location);
 			
 			if(uce != null){
@@ -731,7 +731,7 @@ namespace smartagent
 			if(eventCatch == false){
 				return;
 			}
-			string channel = e.valrivik_channel;
+			string channel = e.channel;
 			UC_Extension uce1 = getUceByChannel(channel);
 			if(uce1 != null){
 				
