@@ -488,7 +488,7 @@ namespace smartagent
                     // If Status does not parse, devicestate keeps its previous value, unlike
                     // cti_get_devicestate, which falls back to -1.
                     utils.callinfo.devicestate = int.Parse(e.Status);
-                    if ((utils.callinfo.devicestate == 4) && utils.agent.dialinterface.ToUpper().StartsWith("ZAP"))
+                    if ((utils.callinfo.devicestate == (int)DeviceState.BS_UNAVAILABLE) && utils.agent.dialinterface.ToUpper().StartsWith("ZAP"))
                     {
                         utils.callinfo.devicestate = 0;
                     }

@@ -698,22 +698,22 @@ namespace smartagent
                 return;
             }
 
-            if (utils.callinfo.devicestate == 0)
+            if (utils.callinfo.devicestate == (int)DeviceState.BS_IDEL)
             {
                 bnotalking = true;
             }
 
-            if (utils.callinfo.devicestate == 1)
+            if (utils.callinfo.devicestate == (int)DeviceState.BS_INUSE)
             {
                 bringing = true;
             }
 
-            if (utils.callinfo.devicestate == 1 || utils.callinfo.devicestate == 8)
+            if (utils.callinfo.devicestate == (int)DeviceState.BS_INUSE || utils.callinfo.devicestate == (int)DeviceState.BS_RINGING)
             {
                 bcallisnot = true;
             }
 
-            if (utils.callinfo.devicestate == 1 || utils.callinfo.devicestate == 8 || utils.callinfo.devicestate == 9 || utils.callinfo.devicestate == 16)
+            if (utils.callinfo.devicestate == (int)DeviceState.BS_INUSE || utils.callinfo.devicestate == (int)DeviceState.BS_RINGING || utils.callinfo.devicestate == (int)DeviceState.BS_OFFERING || utils.callinfo.devicestate == (int)DeviceState.BS_HOLD)
             {
                 bbindispro = true;
             }

@@ -37,7 +37,7 @@ namespace smartagent
                 }
                 // Dialling is allowed only while the device state is 0. Any other state is
                 // reported as not idle.
-                if (utils.callinfo.devicestate != 0)
+                if (utils.callinfo.devicestate != (int)DeviceState.BS_IDEL)
                 {
                     MessageBox.Show("设备未处于空闲状态!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -627,7 +627,7 @@ namespace smartagent
         private void do_unpark(string parkexten,string callerid)
         {
             // Unparking rings the agent's own interface, so the device must be idle (state 0).
-            if (utils.callinfo.devicestate != 0)
+            if (utils.callinfo.devicestate != (int)DeviceState.BS_IDEL)
             {
                 MessageBox.Show("设备未处于空闲状态!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
