@@ -617,7 +617,7 @@ namespace smartagent
 
             // Only the stored value "0" hides the toolbar. Any other value shows it and writes "1"
             // back. The address bar below follows the same rule.
-            if ("0".Equals(utils.config_getkey("display_toolbar")))
+            if (utils.config_getkey("display_toolbar").Equals("0"))
             {
                 this.tsmi_toolbar.Text = "显示工具条";
                 this.toolStrip_CTI.Hide();
@@ -629,7 +629,7 @@ namespace smartagent
                utils.config_setkey("display_toolbar", "1");
             }
        
-            if ("0".Equals(utils.config_getkey("display_address")))
+            if (utils.config_getkey("display_address").Equals("0"))
             {
                 this.地址栏ToolStripMenuItem.Text = "显示地址栏";
              
@@ -644,7 +644,7 @@ namespace smartagent
             }
 
 
-            if (utils.basecfg.defaultpage != null && utils.basecfg.defaultpage.Trim().Length > 0)
+            if (utils.basecfg.defaultpage.Trim().Length > 0)
             {
                 do_new_browser(this.tabControl_WEB, "首页", utils.basecfg.defaultpage, null, null);
             }

@@ -71,19 +71,19 @@ namespace smartagent
 			// Values other than YES and NO keep the designer defaults: idle and in-use checked,
 			// offline unchecked. Changing Checked here raises CheckedChanged, which writes the key
 			// back; no devices exist yet, so nothing gets hidden.
-			if("YES".Equals(idle)){
+			if(idle.Equals("YES")){
 				checkBox_idle.Checked = true;
-			}else if("NO".Equals(idle)){
+			}else if(idle.Equals("NO")){
 				checkBox_idle.Checked = false;
 			}
-			if("YES".Equals(offline)){
+			if(offline.Equals("YES")){
 				checkBox_offline.Checked = true;
-			}else if("NO".Equals(offline)){
+			}else if(offline.Equals("NO")){
 				checkBox_offline.Checked = false;
 			}
-			if("YES".Equals(use)){
+			if(use.Equals("YES")){
 				checkBox_use.Checked = true;
-			}else if("NO".Equals(use)){
+			}else if(use.Equals("NO")){
 				checkBox_use.Checked = false;
 			}
 			

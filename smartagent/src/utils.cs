@@ -88,7 +88,7 @@ namespace smartagent
             {
                 MessageBox.Show("读取配置失败:" + ex.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            return null;
+            return "";
         }
 
         public static bool config_clearkey(string Keyname, int count)
