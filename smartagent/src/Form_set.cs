@@ -158,7 +158,6 @@ namespace smartagent
     private Button bt_ctiuserlog;
     private TextBox tb_userlogfile;
     private Label label35;
-    private bool webapi1_valid = true;
 		public Form_set()
 		{
 			//
@@ -2438,17 +2437,16 @@ namespace smartagent
     /// <summary>
     /// 集成参数
     /// </summary>
-    private void do_save_webapi1()
+    private bool do_save_webapi1()
     {
 			//更新集成参数
-      webapi1_valid = false;
 			// useit is stored after the checks. The four required-field checks apply only while integrated
 			// login is enabled, so with it disabled empty values are stored as they are.
 			if (tbrpt_user.Text.Length==0 && cbx_rpt.Checked)
 			{
 				MessageBox.Show("请输入平台用户名!");
 				tbrpt_user.Focus();
-				return;
+				return false;
 			}
 			else
 				utils.webapi.user = tbrpt_user.Text;
@@ -2456,7 +2454,7 @@ namespace smartagent
 			{
 				MessageBox.Show("请输入平台密码!");
 				tbrpt_pass.Focus();
-				return;
+				return false;
 			}
 			else
 				utils.webapi.pass = tbrpt_pass.Text;
@@ -2464,7 +2462,7 @@ namespace smartagent
       {
         MessageBox.Show("请输入平台WEB密钥!");
         tbrpt_webkey.Focus();
-        return;
+        return false;
       }
       else
         utils.webapi.webkey = tbrpt_webkey.Text;
@@ -2473,12 +2471,11 @@ namespace smartagent
       {
         MessageBox.Show("请输入平台首页地址!");
         tb_mvbhomepage.Focus();
-        return;
+        return false;
       }
       else
         utils.webapi.mvbhomepage = tb_mvbhomepage.Text;
       utils.webapi.useit = cbx_rpt.Checked;
-      webapi1_valid = true;
 
       if (utils.cfg_save("webapi")) 
 			{
@@ -2486,7 +2483,7 @@ namespace smartagent
       }
 			else
 				MessageBox.Show("保存集成参数失败!");
-			return;
+			return true;
 
     }
     /// <summary>
@@ -2535,17 +2532,17 @@ namespace smartagent
     {
       // Only the inner tab currently shown is saved. The names compared here must match the
       // designer's Name strings exactly, including "tabPage_wepapi1".
-      webapi1_valid = true;
+      bool valid = true;
       if (tabControl_webapi.TabPages[tabControl_webapi.SelectedIndex].Name == "tabPage_wepapi1")
       {
-        do_save_webapi1();
+        valid = do_save_webapi1();
       }
       else if (tabControl_webapi.TabPages[tabControl_webapi.SelectedIndex].Name == "tabPage_webapi2")
       {
         do_save_webapi2();
       }
       // The form stays open when do_save_webapi1 returned early on a missing field.
-      if (sender != null && webapi1_valid)
+      if (sender != null && valid)
       {
         //直接保存，未使用应用才关闭 窗口
         Close();
