@@ -192,8 +192,10 @@ namespace smartagent.Tests
             });
         }
 
-        [Fact]
-        public void ThreeWayCallsTheThirdPartyIntoAConference()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ThreeWayCallsTheThirdPartyIntoAConference(bool page)
         {
             Ui.Run(() =>
             {
@@ -201,9 +203,17 @@ namespace smartagent.Tests
                 {
                     Form_main f = Start();
                     Talk(env, f, "8002");
-                    Answer("8003");
-                    Ui.Call(f, "tsm_three_Click", null, EventArgs.Empty);
-                    Assert.Contains("已发起三方通话呼叫!", Ui.Messages);
+                    if (page)
+                    {
+                        // the page's sma_threeWay, asked during the call
+                        Assert.Equal(0, f.sma_threeWay("8003"));
+                    }
+                    else
+                    {
+                        Answer("8003");
+                        Ui.Call(f, "tsm_three_Click", null, EventArgs.Empty);
+                        Assert.Contains("已发起三方通话呼叫!", Ui.Messages);
+                    }
                     Assert.True(Ui.WaitFor(() => env.Server.Pbx.DeviceAnswer("8003")));
                     Assert.Equal(3, env.Server.Pbx.Conferences["6000"].Members.Count);
                 }

@@ -77,6 +77,7 @@ namespace smartagent.Tests
                     Form_main f = Ui.Track(new Form_main());
                     Assert.False(Login(f));
                     Assert.Contains("查询设备9999的拨号接口失败!", Ui.Messages);
+                    Assert.False(utils.cti.islogin);
                 }
             });
         }

@@ -126,6 +126,10 @@ namespace smartagent.Tests
                     Assert.True(Ui.WaitFor(() => lv.Items.Count == 2));
                     Assert.True(env.Server.Pbx.DeviceHangup("8002"));
                     Assert.True(Ui.WaitFor(() => lv.Items.Count == 1 && lv.Items[0].SubItems[0].Text == "2"));
+                    // a join and a leave, as the control delivers them, with no room selected
+                    tv.SelectedNode = null;
+                    Ui.Call(f, "axLANRELIX1_OnMeetmeJoin", null, new AxDralaTro._DMVBCTIEvents_OnMeetmeJoinEvent(1, "SIP/8004-1", "1", "2600", "3", "8004", "", 0));
+                    Ui.Call(f, "axLANRELIX1_OnMeetmeLeave", null, new AxDralaTro._DMVBCTIEvents_OnMeetmeLeaveEvent(1, "SIP/8004-1", "1", "2600", "3", "8004", "", 0));
                 }
             });
         }
@@ -146,6 +150,18 @@ namespace smartagent.Tests
                     tv.SelectedNode = tv.Nodes[0];
                     Tree(f, "tsmi_meetmerefresh");
                     Assert.Equal(new[] { "8888-静态-已锁定", "2700-动态-未锁定" }, tv.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t.StartsWith("2")));
+                    // 2700 ends on the server: refreshing the tree drops its node and keeps the other
+                    Assert.True(env.Server.Pbx.DeviceHangup("8003"));
+                    Tree(f, "tsmi_meetmerefresh");
+                    Assert.Equal(new[] { "8888-静态-已锁定" }, tv.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    CallIn(env, "8003", "2700");
+                    Tree(f, "tsmi_meetmerefresh");
+                    // 8888, the first node, empties: listing its members drops its node alone
+                    Assert.True(env.Server.Pbx.DeviceHangup("8002"));
+                    tv.SelectedNode = Node(f, "8888");
+                    Assert.Null(Node(f, "8888"));
+                    Assert.NotNull(Node(f, "2700"));
+                    tv.SelectedNode = tv.Nodes[0];
                     // the room empties on the server: listing its members finds none and drops its node
                     Assert.True(env.Server.Pbx.DeviceHangup("8003"));
                     tv.SelectedNode = Node(f, "2700");

@@ -135,6 +135,9 @@ namespace smartagent.Tests
                     env.Server.Pbx.QueuePause("SIP/8003", 1, "8000");
                     Ui.Pump(500);
                     Assert.Equal(admin ? "示忙" : "示闲", Label(Tile(f, "SIP/8003"), "label_pause"));
+
+                    // a caller leaves queue 8100, as the control tells it, whether or not its list is shown here
+                    Ui.Call(f, "axLANRELIX1_OnLeave", null, new AxDralaTro._DMVBCTIEvents_OnLeaveEvent(1, "SIP/trunk-9", "8100", 0));
                 }
             });
         }
@@ -152,6 +155,9 @@ namespace smartagent.Tests
                     Form_main f = Login(env);
                     ListView talk = Ui.Field<ListView>(f, "listView_talk");
                     Assert.True(Ui.WaitFor(() => talk.Items.Count > 0), "talk");
+                    // the status of both legs of the one call fills one row
+                    Ui.Pump(300);
+                    Assert.Single(talk.Items);
                     // Mono keeps a list's selection only once it has a window handle
                     Assert.NotEqual(IntPtr.Zero, talk.Handle);
                     talk.Items[0].Selected = true;

@@ -535,21 +535,24 @@ namespace smartagent
 
         private void axLANRELIX1_OnLeave(object sender, AxDralaTro._DMVBCTIEvents_OnLeaveEvent e)
         {
-            ListView control;
+            Control[] controls;
             if (e.Queue == this.get_default_queueno())
             {
-                // Unlike OnJoin, this indexes the Find result directly, so the queue's list must
-                // already exist when a Leave arrives.
-                control = (ListView) this.splitContainer_agent.Panel2.Controls.Find("queue_" + e.Queue, true)[0];
+                controls = this.splitContainer_agent.Panel2.Controls.Find("queue_" + e.Queue, true);
             }
             else
             {
-                control = (ListView) this.tab_queue.Controls.Find("queue_" + e.Queue, true)[0];
+                controls = this.tab_queue.Controls.Find("queue_" + e.Queue, true);
             }
-            ListViewItem[] items = control.Items.Find(e.channel, true);
-            if (items.Length > 0)
+            // As in OnJoin, a queue whose list is not shown here has nothing to remove.
+            if (controls.Length > 0)
             {
-                control.Items.Remove(items[0]);
+                ListView control = (ListView) controls[0];
+                ListViewItem[] items = control.Items.Find(e.channel, true);
+                if (items.Length > 0)
+                {
+                    control.Items.Remove(items[0]);
+                }
             }
             this.axLANRELIX1.CTI_FileLog(4, string.Format("呼叫离开队列事件: {0} , {1}", e.channel, e.Queue));
         }

@@ -57,10 +57,11 @@ namespace smartagent
             // context is present; otherwise the link goes in 3 and the channel in 4.
             ListView listview = listView_talk;
 
-            // Rows are matched on column 3 only, and only the first match is updated.
+            // Rows are matched on the column that holds the channel, as laid out above, and only
+            // the first match is updated.
             for (int i = 0; i < listview.Items.Count; i++)
             {
-                if (listview.Items[i].SubItems[3].Text == e.channel)
+                if (listview.Items[i].SubItems[(e.context == null || e.context.Length == 0) ? 4 : 3].Text == e.channel)
                 {
                     if (e.context == null || e.context.Length == 0)
                         listview.Items[i].SubItems[2].Text = e.Callerid;
@@ -672,7 +673,8 @@ namespace smartagent
             // MaximumProgress is a long narrowed to int for the progress bar.
             toolStripProgressBar1.Maximum = (int)e.MaximumProgress;
             toolStripProgressBar1.Minimum = 0;
-            toolStripProgressBar1.Value = (int)e.CurrentProgress;
+            // CurrentProgress is -1 once the page is complete, and may pass MaximumProgress.
+            toolStripProgressBar1.Value = (int)Math.Max(0, Math.Min(e.CurrentProgress, e.MaximumProgress));
         }
 
         private void webNew_Navigated(object sender, WebBrowserNavigatedEventArgs e)

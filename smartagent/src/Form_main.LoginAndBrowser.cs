@@ -144,6 +144,7 @@ namespace smartagent
                     }
                 }
                 this.timer_list.Stop();
+                utils.cti.islogin = false;
                 return false;
             }
 
@@ -163,6 +164,7 @@ namespace smartagent
                         }
                     }
                     this.timer_list.Stop();
+                    utils.cti.islogin = false;
                     return false;
                 }
             }
@@ -220,6 +222,7 @@ namespace smartagent
                 {
                     p.stop();
                     this.timer_list.Stop();
+                    utils.cti.islogin = false;
                     return false;
                 }
             }
@@ -365,6 +368,8 @@ namespace smartagent
         {
             bool retvalue;
             HttpWebRequest hwrEn = null;
+            Stream newStream = null;
+            HttpWebResponse myResp = null;
 
             retvalue = false;
 
@@ -395,11 +400,11 @@ namespace smartagent
                 // are sent at that point.
                 hwrEn.ContentLength = bAccess.Length;
 
-                Stream newStream = hwrEn.GetRequestStream();
+                newStream = hwrEn.GetRequestStream();
                 newStream.Write(bAccess, 0, bAccess.Length);
                 newStream.Close();
 
-                HttpWebResponse myResp = (HttpWebResponse)hwrEn.GetResponse();
+                myResp = (HttpWebResponse)hwrEn.GetResponse();
 
                 CookieHeader = hwrEn.CookieContainer.GetCookieHeader(new Uri(theurl));
                 retvalue = true;
@@ -415,8 +420,10 @@ namespace smartagent
                 {
                     if (hwrEn != null)
                     {
-                        hwrEn.GetResponse().Close();
-                        hwrEn.GetRequestStream().Close();
+                        // Closes what the request got; asking the request again would send it again
+                        // or throw.
+                        if (myResp != null) myResp.Close();
+                        if (newStream != null) newStream.Close();
                         hwrEn = null;
                     }
                 }

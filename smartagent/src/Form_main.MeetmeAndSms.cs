@@ -7,6 +7,7 @@ using System.Xml;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace smartagent
 {
@@ -54,7 +55,7 @@ namespace smartagent
                 {
                     if (treeView_meetme.Nodes.Count > 0)
                     {
-                        foreach (TreeNode node in treeView_meetme.Nodes[0].Nodes)
+                        foreach (TreeNode node in treeView_meetme.Nodes[0].Nodes.Cast<TreeNode>().ToList())
                         {
                             node.Remove();
                         }
@@ -191,7 +192,7 @@ namespace smartagent
                     //如果此时没有成员 则删除
                     if (count == 0)
                     {
-                        foreach (TreeNode node in treeView_meetme.Nodes[0].Nodes)
+                        foreach (TreeNode node in treeView_meetme.Nodes[0].Nodes.Cast<TreeNode>().ToList())
                         {
                             if (node.Tag.ToString().Equals(confnum)) 
                                 node.Remove();
@@ -412,7 +413,7 @@ namespace smartagent
                 }
                 // Member rows are reloaded only for the conference currently selected. The rebuild
                 // at 362 has already cleared the member list.
-                if (findnode!=null && treeView_meetme.SelectedNode.Tag.ToString() == e.Meetme) 
+                if (findnode!=null && treeView_meetme.SelectedNode != null && treeView_meetme.SelectedNode.Tag.ToString() == e.Meetme) 
                 {
                     do_meetme_refresh(e.Meetme);
                 }
@@ -457,7 +458,7 @@ namespace smartagent
                     }
                 }
                 // Member rows are reloaded only for the conference currently selected.
-                if (findnode != null && treeView_meetme.SelectedNode.Tag.ToString() == e.mVB_Meetme)
+                if (findnode != null && treeView_meetme.SelectedNode != null && treeView_meetme.SelectedNode.Tag.ToString() == e.mVB_Meetme)
                 {
                     do_meetme_refresh(e.mVB_Meetme);
                 }

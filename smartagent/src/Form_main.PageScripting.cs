@@ -259,7 +259,7 @@ namespace smartagent
 
 		public int sma_threeWay(string PhoneNo)
 		{
-			if (utils.callinfo.devicestate != (int)DeviceState.BS_IDEL )
+			if (utils.callinfo.devicestate != (int)DeviceState.BS_INUSE && utils.callinfo.devicestate !=(int)DeviceState.BS_OFFERING && utils.callinfo.devicestate != (int)DeviceState.BS_RINGING)
 			{
 				return 2;
 			}
