@@ -220,8 +220,10 @@ namespace smartagent.Tests
         }
 
         // Answers the next file dialog (opened over the settings) by typing the path and pressing Open.
+        // The dialog starts in the path's folder, as Mono's hangs on a remembered folder that is gone.
         static void Pick(OpenFileDialog dialog, string path)
         {
+            dialog.InitialDirectory = Path.GetDirectoryName(path);
             Action<Form> pick = null;
             pick = d =>
             {
